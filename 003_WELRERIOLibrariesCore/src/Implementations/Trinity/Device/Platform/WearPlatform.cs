@@ -1,0 +1,46 @@
+using WELRERIO.Libraries.Core.Interfaces.Device.Platform;
+
+namespace WELRERIO.Libraries.Core.Implementations.Trinity.Device.Platform
+{
+	public class WearPlatform : IPlatform
+	{
+        private WearPlatform()
+        {
+			// Id 2 is what both Equals overloads and the operators compare.
+			Id = 2;
+			Name = "Wear";
+        }
+
+        public int Id { get; protected set; }
+
+		public string Name { get; protected set; }
+
+		public bool Equals(IPlatform platform)
+		{
+			return platform != null && Id == platform.Id;
+		}
+
+		public static bool operator ==(WearPlatform obj1, WearPlatform obj2)
+		{
+			// Both sides must be non-null, so two null references do not compare equal.
+			return (object)obj1 != null && (object)obj2 != null && obj1.Id == obj2.Id;
+		}
+
+		public static bool operator !=(WearPlatform obj1, WearPlatform obj2)
+		{
+			return !(obj1 == obj2);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return this == (WearPlatform)obj;
+		}
+
+		public override int GetHashCode()
+		{
+			return base.GetHashCode();
+		}
+
+		public static WearPlatform Instance = new WearPlatform();
+	}
+}

@@ -1,0 +1,46 @@
+using WELRERIO.Libraries.Core.Interfaces.Device.Platform;
+
+namespace WELRERIO.Libraries.Core.Implementations.Trinity.Device.Platform
+{
+	public class iOSPlatform : IPlatform
+	{
+        private iOSPlatform()
+        {
+			// Id 3 is what both Equals overloads and the operators compare.
+			Id = 3;
+			Name = "iOS";
+        }
+
+        public int Id { get; protected set; }
+
+		public string Name { get; protected set; }
+
+		public bool Equals(IPlatform platform)
+		{
+			return platform != null && Id == platform.Id;
+		}
+
+		public static bool operator ==(iOSPlatform obj1, iOSPlatform obj2)
+		{
+			// Both sides must be non-null, so two null references do not compare equal.
+			return (object)obj1 != null && (object)obj2 != null && obj1.Id == obj2.Id;
+		}
+
+		public static bool operator !=(iOSPlatform obj1, iOSPlatform obj2)
+		{
+			return !(obj1 == obj2);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return this == (iOSPlatform)obj;
+		}
+
+		public override int GetHashCode()
+		{
+			return base.GetHashCode();
+		}
+
+		public static iOSPlatform Instance = new iOSPlatform();
+	}
+}

@@ -1,0 +1,134 @@
+using System;
+using WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.AccelerationUnits;
+using WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.SpeedUnits;
+using WELRERIO.Libraries.Core.Interfaces.Physics.Quantities;
+using WELRERIO.Libraries.Core.Interfaces.Physics.Units;
+
+namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
+{
+    /// <summary>
+    ///     Acceleration of an object.
+    /// </summary>
+    internal class Acceleration : Scalar, IAcceleration
+    {
+        /// <summary>
+        /// Refreshed only by the Unit setter; stays null until a non-gravity unit is set.
+        /// </summary>
+        private IUnit correspondingSpeedUnit;
+        /// <summary>
+        /// Separate from the unit passed to the base class; the Unit property reads and writes only
+        /// this field.
+        /// </summary>
+        private IUnit unit;
+
+        /// <summary>
+        ///     Parameterless constructor.
+        /// </summary>
+        public Acceleration()
+        {
+        }
+
+        /// <summary>
+        ///     Constructor with specified value and corresponding unit.
+        /// </summary>
+        /// <param name="value">The value.</param>
+        /// <param name="unit">The corresponding unit.</param>
+        public Acceleration(double value, IUnit unit) : base(value, unit)
+        {
+            // Fills this class's own unit field and derives the matching speed unit; throws
+            // NotImplementedException for any unit outside the accepted acceleration units.
+            Unit = unit;
+        }
+
+        /// <summary>
+        ///     Gets the corresponding <see cref="Units.SpeedUnits.SpeedUnitBase"/> based on the <see cref="Unit"/>.
+        /// </summary>
+        public IUnit CorrespondingSpeedUnit
+        {
+            get { return correspondingSpeedUnit; }
+        }
+
+        /// <summary>
+        ///     Changes the units of value, converting from the speed unit to the corresponding acceleration speed unit.
+        /// </summary>
+        /// <param name="speedUnit">The input speed unit.</param>
+        public void SetUnitFromCorrespondingSpeedUnit(IUnit speedUnit)
+        {
+            IUnit accelerationUnit;
+            // Matching uses ==, so only the shared singleton unit instances are recognised. The
+            // order of the checks does not matter because they are mutually exclusive.
+            if (speedUnit == MeterPerSecond.Instance)
+            {
+                accelerationUnit = MeterPerSecondSquared.Instance;
+            }
+            else if (speedUnit == FootPerSecond.Instance)
+            {
+                accelerationUnit = FootPerSecondSquared.Instance;
+            }
+            else if (speedUnit == KilometerPerHour.Instance)
+            {
+                accelerationUnit = KilometerPerHourPerSecond.Instance;
+            }
+            else if (speedUnit == MilePerHour.Instance)
+            {
+                accelerationUnit = MilePerHourPerSecond.Instance;
+            }
+            else
+            {
+                // A speed unit with no acceleration counterpart is rejected, and the value stays
+                // as it was.
+                throw new NotImplementedException();
+            }
+
+            // Converts the value with the base class helper. This does not go through the Unit
+            // setter, so CorrespondingSpeedUnit is not updated here.
+            DoChangeUnit(accelerationUnit);
+        }
+
+        #region IAcceleration Members
+
+        /// <summary>
+        ///     Gets or sets the unit of acceleration (Speed / Time).
+        /// </summary>
+        /// <exception cref="System.NotImplementedException">Thrown in set accessor, if the unit is not one of the allowed Acceleration units.</exception>
+        public IUnit Unit
+        {
+            get { return unit; }
+            set
+            {
+                unit = value;
+                // FractionOfGravity has no speed-per-second form, so CorrespondingSpeedUnit keeps
+                // whatever it held before.
+                if (unit == FractionOfGravity.Instance)
+                {
+                    // No corresponding speed unit possible.
+                    return;
+                }
+                // Each acceleration unit is its speed unit per second; for example,
+                // KilometerPerHourPerSecond pairs with KilometerPerHour.
+                if (unit == MeterPerSecondSquared.Instance)
+                {
+                    correspondingSpeedUnit = MeterPerSecond.Instance;
+                }
+                else if (unit == FootPerSecondSquared.Instance)
+                {
+                    correspondingSpeedUnit = FootPerSecond.Instance;
+                }
+                else if (unit == KilometerPerHourPerSecond.Instance)
+                {
+                    correspondingSpeedUnit = KilometerPerHour.Instance;
+                }
+                else if (unit == MilePerHourPerSecond.Instance)
+                {
+                    correspondingSpeedUnit = MilePerHour.Instance;
+                }
+                else
+                {
+                    throw new NotImplementedException();
+                }
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,80 @@
+using WELRERIO.Libraries.Core.Factories;
+using WELRERIO.Libraries.Core.Interfaces.Physics.Units;
+using UnitTypeEnum = WELRERIO.Libraries.Core.Enumerations.Physics.Units.UnitType;
+
+namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.LengthUnits
+{
+    /// <summary>
+    /// Base for the length units; each subclass sets its own UnitSystem in its constructor.
+    /// </summary>
+    internal abstract class LengthUnitBase : IUnit
+    {
+        #region properties
+
+        public int Id { get; protected set; }
+        public string Name { get; protected set; }
+
+        public IUnitType UnitType
+        {
+            get { return PhysicsUnitsFactory.Instance.GetUnitType(UnitTypeEnum.Length); }
+        }
+
+        public IUnitSystem UnitSystem { get; protected set; }
+
+        public bool IsCanonical { get; protected set; }
+
+        #endregion
+
+        #region events
+
+        public abstract double GetConvertedValue(double value, IUnit newUnit);
+
+        #endregion
+
+        #region methods
+
+        /// <summary>
+        /// Converts to the factory's canonical length unit.
+        /// </summary>
+        public double GetCanonicValue(double value)
+        {
+            return GetConvertedValue(value, UnitType.CanonicalUnit);
+        }
+
+        /// <summary>
+        /// Equality is by Id only, so length Ids must stay unique. A null operand is dereferenced
+        /// here.
+        /// </summary>
+        public static bool operator ==(LengthUnitBase t1, LengthUnitBase t2)
+        {
+            return t1.Id == t2.Id;
+        }
+
+        public static bool operator !=(LengthUnitBase t1, LengthUnitBase t2)
+        {
+            return !(t1 == t2);
+        }
+
+        /// <summary>
+        /// A failed cast, such as a unit of another kind, yields false rather than an exception.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            try
+            {
+                return this == (LengthUnitBase)obj;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,16 @@
+namespace WELRERIO.Libraries.Core.Interfaces.Localization
+{
+	/// <summary>
+	/// Interface for RouteLocalizer.
+	/// </summary>
+	public interface IRouteLocalizer
+	{
+		void SetCulture(ICulture culture);
+
+		/// <summary>
+		/// Maps a partial path to the path for the current culture.
+		/// </summary>
+		string GeLocalizedtPath(string partialPath);
+		string GetLocalizedPathForCulture(string partialPath, ICulture culture);
+	}
+}

@@ -1,0 +1,16 @@
+using WELRERIO.Libraries.Core.Interfaces.Physics.Units;
+
+namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities {
+    /// <summary>
+    /// A two-component acceleration vector that can report its matching speed unit.
+    /// </summary>
+    public interface IAcceleration2D : IVector2D, IUnitAble {
+        // Acceleration 2D
+        IUnit CorrespondingSpeedUnit { get; }
+
+        /// <summary>
+        /// Chooses the vector's unit from a speed unit rather than directly.
+        /// </summary>
+        void SetUnitFromCorrespondingSpeedUnit(IUnit speedUnit);
+    }
+}
