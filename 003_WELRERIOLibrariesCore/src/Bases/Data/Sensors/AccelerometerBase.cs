@@ -23,7 +23,7 @@ namespace WELRERIO.Libraries.Core.Bases.Data.Sensors
 			Name = "Accelerometer";
 
             // SensorType resolves through the shared sensors factory during construction.
-            SensorType = CoreDataSensorsFactory.Instance.GetSensorType(SensorType.Accelerometer);
+            SensorType = CoreDataSensorsFactory.Instance.GetSensorType(Enumerations.Data.Sensors.SensorType.Accelerometer);
 		}
 		#endregion
     }

@@ -22,7 +22,7 @@ namespace WELRERIO.Libraries.Core.Bases.Data.Sensors
 			Name = "Barometer";
 
             // SensorType resolves through the shared sensors factory during construction.
-            SensorType = CoreDataSensorsFactory.Instance.GetSensorType(SensorType.Barometer);
+            SensorType = CoreDataSensorsFactory.Instance.GetSensorType(Enumerations.Data.Sensors.SensorType.Barometer);
 		}
 		#endregion
     }

@@ -26,7 +26,7 @@ namespace WELRERIO.Libraries.Core.Bases.Data.Sensors
 
 			Name = "GPS";
 
-            SensorType = CoreDataSensorsFactory.Instance.GetSensorType(SensorType.GPS);
+            SensorType = CoreDataSensorsFactory.Instance.GetSensorType(Enumerations.Data.Sensors.SensorType.GPS);
 		}
 		#endregion
     }

@@ -1,4 +1,3 @@
-using WELRERIO.Libraries.Core.Enumerations.Localization;
 using WELRERIO.Libraries.Core.Factories;
 using WELRERIO.Libraries.Core.Interfaces.Localization;
 using System;

@@ -72,19 +72,19 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Flight.Equations
 			double tt = 1 / tv;
 			double tu = tt * (1 - ayFractionOfGravity) / gyFractionOfGravity;
 			// Clamped at zero so that noisy input cannot pass a negative value to Sqrt.
-			double tw = Math.Max(tt - tu * tu, 0);
-			double tV = Math.Abs(Vy / (tu - LD * Math.Sqrt(tw)));
+			double tw = System.Math.Max(tt - tu * tu, 0);
+			double tV = System.Math.Abs(Vy / (tu - LD * System.Math.Sqrt(tw)));
 			// Total speed can never be less than the vertical component, and the clamp also keeps
 			// the Sqrt for Vx real.
-			tV = Math.Max(tV, Math.Abs(Vy));
+			tV = System.Math.Max(tV, System.Math.Abs(Vy));
 			double tx = GetKd(gyFractionOfGravity, tV);
 			// A negative drag coefficient is clamped to zero, which makes Vys and Vxs NaN through
 			// 0/0.
-			tx = Math.Max(tx, 0);
+			tx = System.Math.Max(tx, 0);
 			// Same as Kd / (Kl² + Kd²)^(3/4), since Kl = LD·Kd, matching the second overload.
-			Vys = tx / Math.Pow(tv * tx * tx, 3 / 4.0);
+			Vys = tx / System.Math.Pow(tv * tx * tx, 3 / 4.0);
 			Vxs = Vys * LD;
-			Vx = Math.Sqrt(tV * tV - Vy * Vy);
+			Vx = System.Math.Sqrt(tV * tV - Vy * Vy);
 			// Level flight gives an infinite glide ratio rather than a division by zero.
 			if (Vy == 0)
 			{
@@ -139,23 +139,23 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Flight.Equations
 			// A zero gy makes tu infinite and the speed zero, so the coefficients below come out
 			// NaN.
 			double tu = tv * (1 - ayFractionOfGravity) / gyFractionOfGravity;
-			double tw = Math.Max(tv - tu * tu, 0);
-			V = Math.Abs(Vy / (tu - LD * Math.Sqrt(tw)));
+			double tw = System.Math.Max(tv - tu * tu, 0);
+			V = System.Math.Abs(Vy / (tu - LD * System.Math.Sqrt(tw)));
 			// Total speed can never be less than the vertical component, and the clamp also keeps
 			// the Sqrt for Vx real.
-			V = Math.Max(V, Math.Abs(Vy));
+			V = System.Math.Max(V, System.Math.Abs(Vy));
 			Kl = GetKl(gzFractionOfGravity, V);
 			Kd = GetKd(gyFractionOfGravity, V);
 			// Clamping to zero keeps tx nonnegative before the fractional power; if both are zero,
 			// Vxs and Vys are NaN.
-			Kl = Math.Max(Kl, 0);
-			Kd = Math.Max(Kd, 0);
+			Kl = System.Math.Max(Kl, 0);
+			Kd = System.Math.Max(Kd, 0);
 			// For example, Kl = 0.0005 and Kd = 0.00025 give (3.125e-7)^0.75 ≈ 1.31e-5, so Vxs ≈
 			// 38.
-			double tx = Math.Pow(Kl * Kl + Kd * Kd, 3 / 4.0);
+			double tx = System.Math.Pow(Kl * Kl + Kd * Kd, 3 / 4.0);
 			Vxs = Kl / tx;
 			Vys = Kd / tx;
-			Vx = Math.Sqrt(V * V - Vy * Vy);
+			Vx = System.Math.Sqrt(V * V - Vy * Vy);
 			if (Vy == 0)
 			{
 				GR = double.PositiveInfinity;

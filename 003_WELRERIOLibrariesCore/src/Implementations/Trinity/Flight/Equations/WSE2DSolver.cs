@@ -1,7 +1,7 @@
 using WELRERIO.Libraries.Core.Delegates.Math.ODE;
 using WELRERIO.Libraries.Core.Factories;
 using WELRERIO.Libraries.Core.Interfaces.Flight.Equations;
-using WELRERIO.Libraries.Core.Interfaces.Math.ODE.RungeKutta;
+using WELRERIO.Libraries.Core.Interfaces.Math.ODE;
 using WELRERIO.Libraries.Core.Interfaces.Math.Sets;
 using WELRERIO.Libraries.Core.Interfaces.Physics.Quantities;
 

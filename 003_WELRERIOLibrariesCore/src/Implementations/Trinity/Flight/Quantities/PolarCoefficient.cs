@@ -5,9 +5,7 @@ using WELRERIO.Libraries.Core.Factories;
 using WELRERIO.Libraries.Core.Interfaces.Physics.Quantities;
 using WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.SpeedUnits;
 using WELRERIO.Libraries.Core.Enumerations.Physics.Units;
-using WELRERIO.Libraries.Core.Enumerations.Flight.Quantities;
 using WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.PolarCoefficientUnits;
-using WELRERIO.Libraries.Core.Enumerations.Physics.Quantities;
 using WELRERIO.Libraries.Core.Interfaces.Flight.Quantities;
 
 namespace WELRERIO.Libraries.Core.Implementations.Trinity.Flight.Quantities

@@ -1,5 +1,4 @@
 using System;
-using WELRERIO.Libraries.Core.Exceptions.Math;
 using WELRERIO.Libraries.Core.Interfaces.Math.ODE;
 using WELRERIO.Libraries.Core.Interfaces.Math.Sets;
 using WELRERIO.Libraries.Core.Delegates.Math.ODE;

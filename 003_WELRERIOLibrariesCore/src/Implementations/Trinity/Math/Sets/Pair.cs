@@ -1,6 +1,4 @@
 using System;
-using WELRERIO.Libraries.Core.Exceptions.Math;
-using WELRERIO.Libraries.Core.Exceptions.Localization;
 using WELRERIO.Libraries.Core.Interfaces.Math.Sets;
 
 namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets

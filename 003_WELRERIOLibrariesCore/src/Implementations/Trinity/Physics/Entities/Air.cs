@@ -2,6 +2,9 @@ using System;
 using WELRERIO.Libraries.Core.Interfaces.Physics.Quantities;
 using WELRERIO.Libraries.Core.Interfaces.Physics.Entities;
 using WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units;
+using PressureUnits = WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.PressureUnits;
+using LengthUnits = WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.LengthUnits;
+using DensityUnits = WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.DensityUnits;
 
 namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Entities
 {

@@ -37,7 +37,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
             get
             {
                 // Euclidean length in the vector's unit, e.g. (3, 4) gives 5.
-                return Math.Sqrt(ValueX * ValueX + ValueY * ValueY);
+                return System.Math.Sqrt(ValueX * ValueX + ValueY * ValueY);
             }
         }
 

@@ -40,7 +40,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
             get
             {
                 // Euclidean length in the vector's unit, e.g. (1, 2, 2) gives 3.
-                return Math.Sqrt(ValueX * ValueX + ValueY * ValueY + ValueZ * ValueZ);
+                return System.Math.Sqrt(ValueX * ValueX + ValueY * ValueY + ValueZ * ValueZ);
             }
         }
 

@@ -1,0 +1,12 @@
+namespace WELRERIO.Libraries.Core.Enumerations.Physics.Units
+{
+	/// <summary>
+	/// Temperature units.
+	/// </summary>
+	public enum TemperatureUnit
+	{
+		Kelvin = 1,
+		Celsius = 2,
+		Fahrenheit = 3
+	}
+}
