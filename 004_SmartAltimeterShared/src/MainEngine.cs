@@ -2,7 +2,7 @@ using WELRERIO.Libraries.Core.Enumerations.Physics.Units;
 using WELRERIO.Libraries.Core.Factories;
 using WELRERIO.Libraries.Core.Interfaces.Configuration;
 using WELRERIO.Libraries.Core.Interfaces.Data.Sensors;
-using WELRERIO.Libraries.Core.Interfaces.Data.Sensors.Events;
+using WELRERIO.Libraries.Core.Delegates.Data.Sensors;
 using WELRERIO.Libraries.Core.Interfaces.Factories;
 using WELRERIO.Libraries.Core.Interfaces.Localization;
 using WELRERIO.Libraries.Core.Interfaces.Math.Smoothing;
@@ -158,18 +158,18 @@ namespace SmartAltimeter.Shared
         IAir _air = PhysicsEntitiesFactory.Instance.GetAir();
 
         // physics - units
-        private IUnitSystem _imperial = PhysicsUnitsFactory.Instance.GetUnitSystem(UnitSystem.Imperial);
-        private IUnitSystem _metric = PhysicsUnitsFactory.Instance.GetUnitSystem(UnitSystem.Metric);
+        private IUnitSystem _imperial = PhysicsUnitsFactory.Instance.GetUnitSystem(WELRERIO.Libraries.Core.Enumerations.Physics.Units.UnitSystem.Imperial);
+        private IUnitSystem _metric = PhysicsUnitsFactory.Instance.GetUnitSystem(WELRERIO.Libraries.Core.Enumerations.Physics.Units.UnitSystem.Metric);
         private IUnit _fractionOfGravity = PhysicsUnitsFactory.Instance.GetAccelerationUnit(AccelerationUnit.FractionOfGravity);
         private IUnit _millibar = PhysicsUnitsFactory.Instance.GetPressureUnit(PressureUnit.Millibar);
         private IUnit _foot = PhysicsUnitsFactory.Instance.GetLengthUnit(LengthUnit.Foot);
         private IUnit _meter = PhysicsUnitsFactory.Instance.GetLengthUnit(LengthUnit.Meter);
-        private IUnit _mph = PhysicsUnitsFactory.Instance.GetSpeedUnit(SpeedUnit.MilesPerHour);
-        private IUnit _kmh = PhysicsUnitsFactory.Instance.GetSpeedUnit(SpeedUnit.KilometersPerHour);
-        private IUnit _fts = PhysicsUnitsFactory.Instance.GetSpeedUnit(SpeedUnit.FeetPerSecond);
-        private IUnit _ms = PhysicsUnitsFactory.Instance.GetSpeedUnit(SpeedUnit.MetresPerSecond);
-        private IUnit _fts2 = PhysicsUnitsFactory.Instance.GetAccelerationUnit(AccelerationUnit.FeetPerSecondSquared);
-        private IUnit _ms2 = PhysicsUnitsFactory.Instance.GetAccelerationUnit(AccelerationUnit.MetresPerSecondSquared);
+        private IUnit _mph = PhysicsUnitsFactory.Instance.GetSpeedUnit(SpeedUnit.MilePerHour);
+        private IUnit _kmh = PhysicsUnitsFactory.Instance.GetSpeedUnit(SpeedUnit.KilometerPerHour);
+        private IUnit _fts = PhysicsUnitsFactory.Instance.GetSpeedUnit(SpeedUnit.FootPerSecond);
+        private IUnit _ms = PhysicsUnitsFactory.Instance.GetSpeedUnit(SpeedUnit.MeterPerSecond);
+        private IUnit _fts2 = PhysicsUnitsFactory.Instance.GetAccelerationUnit(AccelerationUnit.FootPerSecondSquared);
+        private IUnit _ms2 = PhysicsUnitsFactory.Instance.GetAccelerationUnit(AccelerationUnit.MeterPerSecondSquared);
 
         // repetition timestamps
         private long _timestampLastAccelerometerUIUpdate = System.DateTime.Now.Ticks;

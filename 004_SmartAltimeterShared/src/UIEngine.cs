@@ -73,6 +73,8 @@ namespace SmartAltimeter.Shared
         private ILabel _labelVyDirection = null;
         private ILabel _labelVyValue = null;
         private ILabel _labelSpeedUnit = null;
+        private ILabel _labelDebugValues = null;
+        private double[] _debugValues = { double.NaN, double.NaN, double.NaN, double.NaN };
 
         private IButton _buttonZeroAltitude;
         private IButton _buttonResetAltitude;
@@ -326,6 +328,16 @@ namespace SmartAltimeter.Shared
 				_labelVyValue.SetBounds(70, 10, 200, 112);
 				_labelSpeedUnit.SetBounds(100, 98, 150, 42);
 			}
+
+            // Debug builds show the raw accelerometer, altitude, velocity and acceleration values
+            // on one line below the vertical speed; MainEngine shows or hides it.
+            _labelDebugValues = _uiFactory.GetLabel();
+            _labelDebugValues.SetTextAlignment(TextAlignment.MiddleCenter);
+            _labelDebugValues.SetTextColor(_colorGray);
+            _labelDebugValues.SetFontSize(24);
+            _labelDebugValues.SetBounds(0, layout.IsSquare ? 596 : 960, 640, 32);
+            _labelDebugValues.IsVisible = false;
+            _mainContainer.AddLabel(_labelDebugValues);
 
             if (layout.IsPortrait)
             {
@@ -845,6 +857,43 @@ namespace SmartAltimeter.Shared
 		{
             _labelAltitudeValue.SetText(FormatAltitude(value));
 		}
+
+        #region Debug values
+
+        public void SetDebugAccelerometerValue(double value)
+        {
+            _debugValues[0] = value;
+        }
+
+        public void SetDebugAltitudeValue(double value)
+        {
+            _debugValues[1] = value;
+        }
+
+        public void SetDebugVelocityValue(double value)
+        {
+            _debugValues[2] = value;
+        }
+
+        public void SetDebugAccelerationValue(double value)
+        {
+            _debugValues[3] = value;
+        }
+
+        /// <summary>
+        /// Shows the values last set, or hides the debug line.
+        /// </summary>
+        public void SetDebugValuesVisibility(bool isVisible)
+        {
+            if (isVisible)
+            {
+                _labelDebugValues.SetText(string.Format("g {0:F2}  h {1:F1}  v {2:F1}  a {3:F2}", _debugValues[0], _debugValues[1], _debugValues[2], _debugValues[3]));
+            }
+
+            _labelDebugValues.SetIsVisible(isVisible);
+        }
+
+        #endregion
 
         public void ShowVy(double Vy)
         {
