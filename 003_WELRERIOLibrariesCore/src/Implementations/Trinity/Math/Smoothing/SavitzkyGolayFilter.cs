@@ -179,7 +179,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Smoothing
 			{
 				derivative += _a2[_windowWidth - i - 1] * _y[i];
 			}
-			return derivative / _a2Norm * 2 / (dt * dt);
+			return derivative / _a2Norm / (dt * dt);
 		}
 
 		// shifts array's data to the left
@@ -250,7 +250,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Smoothing
 					_a0[ 4] = 147;
 					_a0[ 5] = 222;
 					_a0[ 6] = 287;
-					_a0[ 7] = 343;
+					_a0[ 7] = 342;
 					_a0[ 8] = 387;
 					_a0[ 9] = 422;
 					_a0[10] = 447;
@@ -307,7 +307,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Smoothing
 					_a2[1] = 371;
 					_a2[2] = 151;
 					_a2[3] = -211;
-					_a2[4] = 370;
+					_a2[4] = -370;
 					_a0Norm = 429;
 					_a1Norm = 1188;
 					_a2Norm = 1716;
