@@ -170,7 +170,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Entities
 		public double GetFractionalAltitudeDensity (ILength altitudeAMSL)
 		{
 			double altitudeAMSLInMeters = altitudeAMSL.Unit.GetConvertedValue (altitudeAMSL.Value, LengthUnits.Meter.Instance);
-			return System.Math.Pow (1.0 + altitudeAMSLInMeters / ConstAltitudeScaleInMeters, ConstDensityPowerFactor);
+			return System.Math.Pow (1.0 - altitudeAMSLInMeters / ConstAltitudeScaleInMeters, -ConstDensityPowerFactor);
 		}
 	}
 }
