@@ -137,6 +137,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Flight.Quantities
         /// </summary>
         public void InitializeFromSustainedVelocity(IVelocity2D sustainedVelocity)
         {
+            this.SetUnitFromCorrespondingSpeedUnit(sustainedVelocity.Unit);
             if (sustainedVelocity.ValueX == 0.0 && sustainedVelocity.ValueY == 0.0)
             {
                 this.LiftCoefficient = double.NaN;
@@ -144,18 +145,13 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Flight.Quantities
             }
             else
             {
-                // The coefficients computed here are in the velocity's speed unit, so the unit
-                // switch below runs after they are set, converting from whatever unit was current
-                // before.
+                // The coefficients computed here are in the velocity's speed unit, which the unit
+                // switch above has already made current.
                 double mag = sustainedVelocity.Magnitude.Value;
                 double denom = mag * mag * mag;
                 this.LiftCoefficient = sustainedVelocity.ValueX / denom;
                 this.DragCoefficient = sustainedVelocity.ValueY / denom;
             }
-
-            // This converts the values just computed from the previous Unit, so Unit must already
-            // be set before this method runs.
-            this.SetUnitFromCorrespondingSpeedUnit(sustainedVelocity.Unit);
         }
 
         // IUnitAble
