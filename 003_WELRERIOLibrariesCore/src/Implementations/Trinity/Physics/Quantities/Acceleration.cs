@@ -15,11 +15,6 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
         /// Refreshed only by the Unit setter; stays null until a non-gravity unit is set.
         /// </summary>
         private IUnit correspondingSpeedUnit;
-        /// <summary>
-        /// Separate from the unit passed to the base class; the Unit property reads and writes only
-        /// this field.
-        /// </summary>
-        private IUnit unit;
 
         /// <summary>
         ///     Parameterless constructor.
@@ -35,7 +30,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
         /// <param name="unit">The corresponding unit.</param>
         public Acceleration(double value, IUnit unit) : base(value, unit)
         {
-            // Fills this class's own unit field and derives the matching speed unit; throws
+            // Sets the unit and derives the matching speed unit; throws
             // NotImplementedException for any unit outside the accepted acceleration units.
             Unit = unit;
         }
@@ -80,8 +75,8 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
                 throw new NotImplementedException();
             }
 
-            // Converts the value with the base class helper. This does not go through the Unit
-            // setter, so CorrespondingSpeedUnit is not updated here.
+            // Converts the value with the base class helper, which sets Unit through the setter
+            // below, so CorrespondingSpeedUnit follows.
             DoChangeUnit(accelerationUnit);
         }
 
@@ -91,12 +86,12 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
         ///     Gets or sets the unit of acceleration (Speed / Time).
         /// </summary>
         /// <exception cref="System.NotImplementedException">Thrown in set accessor, if the unit is not one of the allowed Acceleration units.</exception>
-        public IUnit Unit
+        public override IUnit Unit
         {
-            get { return unit; }
+            get { return base.Unit; }
             set
             {
-                unit = value;
+                IUnit unit = base.Unit = value;
                 // FractionOfGravity has no speed-per-second form, so CorrespondingSpeedUnit keeps
                 // whatever it held before.
                 if (unit == FractionOfGravity.Instance)

@@ -16,11 +16,6 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
         /// value applies to both components.
         /// </summary>
         private IUnit correspondingSpeedUnit;
-        /// <summary>
-        /// Separate from the unit passed to Vector2D; the Unit property reads and writes only this
-        /// field.
-        /// </summary>
-        private IUnit unit;
 
         /// <summary>
         ///     Parameterless constructor.
@@ -37,7 +32,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
         /// <param name="unit">The corresponding unit.</param>
         public Acceleration2D(double valueX, double valueY, IUnit unit) : base(valueX, valueY, unit)
         {
-            // Fills this class's own unit field and derives the matching speed unit; throws
+            // Sets the unit and derives the matching speed unit; throws
             // NotImplementedException for any unit outside the accepted acceleration units.
             Unit = unit;
         }
@@ -81,8 +76,8 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
                 throw new NotImplementedException();
             }
 
-            // Converts both components with the base class helper. This does not go through the
-            // Unit setter, so CorrespondingSpeedUnit is not updated here.
+            // Converts both components with the base class helper, which sets Unit through the
+            // setter below, so CorrespondingSpeedUnit follows.
             DoChangeUnit(accelerationUnit);
         }
 
@@ -92,12 +87,12 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
         ///     Gets or sets the unit of acceleration (Speed / Time).
         /// </summary>
         /// <exception cref="System.NotImplementedException">Thrown in set accessor, if the unit is not one of the allowed Acceleration units.</exception>
-        public IUnit Unit
+        public override IUnit Unit
         {
-            get { return unit; }
+            get { return base.Unit; }
             set
             {
-                unit = value;
+                IUnit unit = base.Unit = value;
                 // FractionOfGravity has no speed-per-second form, so CorrespondingSpeedUnit keeps
                 // whatever it held before.
                 if (unit == FractionOfGravity.Instance)

@@ -119,7 +119,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
         /// <summary>
         /// Gets and sets the unit of the scalar
         /// </summary>
-        public IUnit Unit { get; set; }
+        public virtual IUnit Unit { get; set; }
 
         /// <summary>
         /// The value must be converted before the unit is replaced, since the conversion is asked

@@ -128,7 +128,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
             return this;
         }
 
-        public IUnit Unit { get; set; }
+        public virtual IUnit Unit { get; set; }
 
         /// <summary>
         /// Each component is converted by the old unit before the unit is swapped; the reverse
