@@ -71,7 +71,7 @@ namespace WELRERIO.Libraries.Android.Factories
             get
             {
                 // The Wear flag chooses which operating system the platform object reports.
-                return DevicePlatformFactory.Instance.GetPlatform(_isWear ? OS.WearOS : OS.AndroidOS);
+                return DevicePlatformFactory.Instance.GetPlatform(_isWear ? OS.Wear : OS.Android);
             }
         }
 

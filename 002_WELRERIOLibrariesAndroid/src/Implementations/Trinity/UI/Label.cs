@@ -120,16 +120,16 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.UI
             {
                 switch (textAlignment)
                 {
-                    case TextAlignment.Left:
-                    // Values other than Right and Center fall through to left alignment; every
+                    case TextAlignment.MiddleLeft:
+                    // Values other than MiddleRight and MiddleCenter fall through to left alignment; every
                     // case keeps vertical centring.
                     default:
                         _label.Gravity = GravityFlags.CenterVertical | GravityFlags.Left;
                         break;
-                    case TextAlignment.Right:
+                    case TextAlignment.MiddleRight:
                         _label.Gravity = GravityFlags.CenterVertical | GravityFlags.Right;
                         break;
-                    case TextAlignment.Center:
+                    case TextAlignment.MiddleCenter:
                         _label.Gravity = GravityFlags.CenterVertical | GravityFlags.CenterHorizontal;
                         break;
                 }

@@ -27,13 +27,13 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Data.Sensors
     #region Constructor
     public Accelerometer(Context context): base()
     {
-      _sensorEventListener = new SensorEventListener(context,SensorType.Accelerometer);
+      _sensorEventListener = new SensorEventListener(context,Core.Enumerations.Data.Sensors.SensorType.Accelerometer);
 
-      ((SensorBase)this).IsAvailable = _sensorEventListener.IsSensorAvailable;
+      base.IsAvailable = _sensorEventListener.IsSensorAvailable;
 
       // Internal store is always in metres per second squared; callers get values converted to
       // their own unit in GetMeasurement.
-      _acceleration = PhysicsQuantitiesFactory.Instance.GetAcceleration3D(0,0,0,PhysicsUnitsFactory.Instance.GetAccelerationUnit(AccelerationUnit.MetersPerSecondPerSecond));
+      _acceleration = PhysicsQuantitiesFactory.Instance.GetAcceleration3D(0,0,0,PhysicsUnitsFactory.Instance.GetAccelerationUnit(AccelerationUnit.MeterPerSecondSquared));
     }
     #endregion
     #region Methods

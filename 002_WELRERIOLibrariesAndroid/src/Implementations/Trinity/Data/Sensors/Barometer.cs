@@ -27,12 +27,12 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Data.Sensors
     #region Constructor
     public Barometer(Context context): base()
     {
-      _sensorEventListener = new SensorEventListener(context,SensorType.AmbientPressure);
+      _sensorEventListener = new SensorEventListener(context,Core.Enumerations.Data.Sensors.SensorType.Barometer);
 
-      ((SensorBase)this).IsAvailable = _sensorEventListener.IsSensorAvailable;
+      base.IsAvailable = _sensorEventListener.IsSensorAvailable;
 
-      // Pressure is stored in pascals and converted to the caller's unit on read.
-      _pressure = PhysicsQuantitiesFactory.Instance.GetPressure(0,PhysicsUnitsFactory.Instance.GetPressureUnit(PressureUnit.Pascal));
+      // Pressure is stored in hPa (millibars), as Android reports it; converted on read.
+      _pressure = PhysicsQuantitiesFactory.Instance.GetPressure(0,PhysicsUnitsFactory.Instance.GetPressureUnit(PressureUnit.Millibar));
     }
     #endregion
     #region Methods

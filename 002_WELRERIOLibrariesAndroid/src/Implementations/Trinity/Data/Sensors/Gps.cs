@@ -31,12 +31,12 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Data.Sensors
     #region Constructor
     public Gps(Context context): base()
     {
-      _sensorEventListener = new SensorEventListener(context,SensorType.GeographicLocation);
+      _sensorEventListener = new SensorEventListener(context,Core.Enumerations.Data.Sensors.SensorType.GPS);
  
-      ((SensorBase)this).IsAvailable = _sensorEventListener.IsSensorAvailable;
+      base.IsAvailable = _sensorEventListener.IsSensorAvailable;
 
       _location = PhysicsQuantitiesFactory.Instance.GetLocation(0,0,0.0f);
-      _velocity = PhysicsQuantitiesFactory.Instance.GetVelocity3D(0,0,0,PhysicsUnitsFactory.Instance.GetSpeedUnit(SpeedUnit.MetersPerSecond));
+      _velocity = PhysicsQuantitiesFactory.Instance.GetVelocity3D(0,0,0,PhysicsUnitsFactory.Instance.GetSpeedUnit(SpeedUnit.MeterPerSecond));
       // The course is stored in radians because Math.Sin and Math.Cos below take radians. The
       // degree unit is kept for converting the Android bearing.
       _course   = PhysicsQuantitiesFactory.Instance.GetAngle(0,PhysicsUnitsFactory.Instance.GetAngleUnit(AngleUnit.Radian));

@@ -40,7 +40,7 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Data.Sensors
 
       // The location type uses LocationManager only; every other type uses SensorManager and
       // leaves the location members null.
-      if(_sensorType != SensorType.GeographicLocation)
+      if(_sensorType != SensorType.GPS)
       {
         try
         {
@@ -64,13 +64,13 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Data.Sensors
           case SensorType.Magnetometer:
             sensorTypeAndroid = global::Android.Hardware.SensorType.MagneticField;
           break;
-          case SensorType.AmbientPressure:
+          case SensorType.Barometer:
             sensorTypeAndroid = global::Android.Hardware.SensorType.Pressure;
           break;
-          case SensorType.AmbientTemperature:
+          case SensorType.Thermometer:
             sensorTypeAndroid = global::Android.Hardware.SensorType.AmbientTemperature;
           break;
-          case SensorType.AmbientHumidity:
+          case SensorType.Humidity:
             sensorTypeAndroid = global::Android.Hardware.SensorType.RelativeHumidity;
           break;
         }
@@ -98,7 +98,7 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Data.Sensors
     {
       get
       {
-        if(_sensorType != SensorType.GeographicLocation)
+        if(_sensorType != SensorType.GPS)
         {
           return (Sensor != null);
         }
@@ -120,7 +120,7 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Data.Sensors
 
     public void StartUpdates()
     {
-      if(_sensorType != SensorType.GeographicLocation)
+      if(_sensorType != SensorType.GPS)
       {
         if(IsSensorAvailable)
         {
@@ -151,7 +151,7 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Data.Sensors
 
     public void StopUpdates()
     {
-      if(_sensorType != SensorType.GeographicLocation)
+      if(_sensorType != SensorType.GPS)
       {
         // Unregistering is skipped when the sensor now reports unavailable, such as GPS after it
         // is disabled.
