@@ -23,13 +23,13 @@ namespace Core.Tests
 		}
 
 		[Theory]
-		[InlineData(1.0, 10.0)]
-		[InlineData(3.0, 10.0)]
-		public void LowPassStrengthIsClampedWhenTheSampleIntervalReachesTheMaxLag(double interval, double expected)
+		[InlineData(1.0)]
+		[InlineData(3.0)]
+		public void LowPassStrengthIsClampedWhenTheSampleIntervalReachesTheMaxLag(double interval)
 		{
 			var filter = F.GetLowPassFilter(1.0);
 			filter.GetFilteredValue(0.0, interval);
-			Assert.Equal(expected, filter.GetFilteredValue(10.0, interval), 1e-12);
+			Assert.Equal(10.0, filter.GetFilteredValue(10.0, interval), 1e-12);
 		}
 
 		[Theory]
