@@ -489,7 +489,7 @@ namespace Android
 			}
 			float x = parentX + view.GetX();
 			float y = parentY + view.GetY();
-			views.Add(new ViewInfo(view, (int)Math.Round(x), (int)Math.Round(y)));
+			views.Add(new ViewInfo(view, (int)Math.Round(x, MidpointRounding.AwayFromZero), (int)Math.Round(y, MidpointRounding.AwayFromZero)));
 			ViewGroup group = view as ViewGroup;
 			if (group != null)
 			{

@@ -29,10 +29,18 @@ namespace Android.Views
 		/// </summary>
 		internal static View Inflate(Context context, int layoutResId, ViewGroup parent)
 		{
-			string name = ResourceFields(context, "Layout").First(f => (int)f.GetRawConstantValue() == layoutResId).Name;
-			View view = Make(context, XDocument.Load(System.IO.Path.Combine(Android.Device.AppFolder, "Resources", "layout", name + ".axml")).Root);
+			View view = Make(context, layoutResId);
 			parent.AddView(view);
 			return view;
+		}
+
+		/// <summary>
+		/// Makes the views of the layout resource and returns its root view.
+		/// </summary>
+		internal static View Make(Context context, int layoutResId)
+		{
+			string name = ResourceFields(context, "Layout").First(f => (int)f.GetRawConstantValue() == layoutResId).Name;
+			return Make(context, XDocument.Load(System.IO.Path.Combine(Android.Device.AppFolder, "Resources", "layout", name + ".axml")).Root);
 		}
 
 		/// <summary>
