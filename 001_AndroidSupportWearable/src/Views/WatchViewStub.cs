@@ -36,6 +36,87 @@ namespace Android.Support.Wearable.Views {
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 		static IntPtr id_ctor_Landroid_content_Context_;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WatchViewStub']/constructor[@name='WatchViewStub' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public WatchViewStub (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyle)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (WatchViewStub)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyle)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyle));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyle)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyle));
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WatchViewStub']/constructor[@name='WatchViewStub' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public WatchViewStub (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (WatchViewStub)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs));
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WatchViewStub']/constructor[@name='WatchViewStub' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public WatchViewStub (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (WatchViewStub)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (context));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (context)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (context));
+			} finally {
+			}
+		}
+
 		static Delegate cb_onMeasure_II;
 #pragma warning disable 0169
 		/// <summary>
@@ -78,6 +159,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setOnLayoutInflatedListener_Landroid_support_wearable_view_WatchViewStub_OnLayoutInflatedListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WatchViewStub']/method[@name='setOnLayoutInflatedListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.WatchViewStub.OnLayoutInflatedListener']]"
+		[Register ("setOnLayoutInflatedListener", "(Landroid/support/wearable/view/WatchViewStub$OnLayoutInflatedListener;)V", "GetSetOnLayoutInflatedListener_Landroid_support_wearable_view_WatchViewStub_OnLayoutInflatedListener_Handler")]
+		public virtual unsafe void SetOnLayoutInflatedListener (global::Android.Support.Wearable.Views.WatchViewStub.IOnLayoutInflatedListener listener)
+		{
+			if (id_setOnLayoutInflatedListener_Landroid_support_wearable_view_WatchViewStub_OnLayoutInflatedListener_ == IntPtr.Zero)
+				id_setOnLayoutInflatedListener_Landroid_support_wearable_view_WatchViewStub_OnLayoutInflatedListener_ = JNIEnv.GetMethodID (class_ref, "setOnLayoutInflatedListener", "(Landroid/support/wearable/view/WatchViewStub$OnLayoutInflatedListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnLayoutInflatedListener_Landroid_support_wearable_view_WatchViewStub_OnLayoutInflatedListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnLayoutInflatedListener", "(Landroid/support/wearable/view/WatchViewStub$OnLayoutInflatedListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setRectLayout_I;
 #pragma warning disable 0169
@@ -96,6 +194,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setRectLayout_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WatchViewStub']/method[@name='setRectLayout' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setRectLayout", "(I)V", "GetSetRectLayout_IHandler")]
+		public virtual unsafe void SetRectLayout (int resId)
+		{
+			if (id_setRectLayout_I == IntPtr.Zero)
+				id_setRectLayout_I = JNIEnv.GetMethodID (class_ref, "setRectLayout", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (resId);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setRectLayout_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRectLayout", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setRoundLayout_I;
 #pragma warning disable 0169
@@ -114,6 +229,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setRoundLayout_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WatchViewStub']/method[@name='setRoundLayout' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setRoundLayout", "(I)V", "GetSetRoundLayout_IHandler")]
+		public virtual unsafe void SetRoundLayout (int resId)
+		{
+			if (id_setRoundLayout_I == IntPtr.Zero)
+				id_setRoundLayout_I = JNIEnv.GetMethodID (class_ref, "setRoundLayout", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (resId);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setRoundLayout_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRoundLayout", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WatchViewStub.OnLayoutInflatedListener']"
 		[global::Android.Runtime.Register ("android/support/wearable/view/WatchViewStub$OnLayoutInflatedListener", DoNotGenerateAcw=true)]
@@ -188,6 +320,14 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 			IntPtr id_onLayoutInflated_Landroid_support_wearable_view_WatchViewStub_;
+			public unsafe void OnLayoutInflated (global::Android.Support.Wearable.Views.WatchViewStub p0)
+			{
+				if (id_onLayoutInflated_Landroid_support_wearable_view_WatchViewStub_ == IntPtr.Zero)
+					id_onLayoutInflated_Landroid_support_wearable_view_WatchViewStub_ = JNIEnv.GetMethodID (class_ref, "onLayoutInflated", "(Landroid/support/wearable/view/WatchViewStub;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLayoutInflated_Landroid_support_wearable_view_WatchViewStub_, __args);
+			}
 
 		}
 
