@@ -115,6 +115,23 @@ namespace Android.Support.Wearable.Activity {
 #pragma warning restore 0169
 
 		static IntPtr id_onEnterAmbient_Landroid_os_Bundle_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.activity']/class[@name='WearableActivity']/method[@name='onEnterAmbient' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
+		[Register ("onEnterAmbient", "(Landroid/os/Bundle;)V", "GetOnEnterAmbient_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnEnterAmbient (global::Android.OS.Bundle ambientDetails)
+		{
+			if (id_onEnterAmbient_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onEnterAmbient_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onEnterAmbient", "(Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (ambientDetails);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onEnterAmbient_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onEnterAmbient", "(Landroid/os/Bundle;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onExitAmbient;
 #pragma warning disable 0169

@@ -224,6 +224,21 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setContentPaddingBottom", "(I)V", "GetSetContentPaddingBottom_IHandler")]
+			set {
+				if (id_setContentPaddingBottom_I == IntPtr.Zero)
+					id_setContentPaddingBottom_I = JNIEnv.GetMethodID (class_ref, "setContentPaddingBottom", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setContentPaddingBottom_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentPaddingBottom", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getContentPaddingLeft;
@@ -272,6 +287,21 @@ namespace Android.Support.Wearable.Views {
 						return JNIEnv.CallIntMethod (Handle, id_getContentPaddingLeft);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getContentPaddingLeft", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setContentPaddingLeft", "(I)V", "GetSetContentPaddingLeft_IHandler")]
+			set {
+				if (id_setContentPaddingLeft_I == IntPtr.Zero)
+					id_setContentPaddingLeft_I = JNIEnv.GetMethodID (class_ref, "setContentPaddingLeft", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setContentPaddingLeft_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentPaddingLeft", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -326,6 +356,21 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setContentPaddingRight", "(I)V", "GetSetContentPaddingRight_IHandler")]
+			set {
+				if (id_setContentPaddingRight_I == IntPtr.Zero)
+					id_setContentPaddingRight_I = JNIEnv.GetMethodID (class_ref, "setContentPaddingRight", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setContentPaddingRight_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentPaddingRight", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getContentPaddingTop;
@@ -377,10 +422,56 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setContentPaddingTop", "(I)V", "GetSetContentPaddingTop_IHandler")]
+			set {
+				if (id_setContentPaddingTop_I == IntPtr.Zero)
+					id_setContentPaddingTop_I = JNIEnv.GetMethodID (class_ref, "setContentPaddingTop", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setContentPaddingTop_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentPaddingTop", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_create_Ljava_lang_CharSequence_Ljava_lang_CharSequence_;
 		static IntPtr id_create_Ljava_lang_CharSequence_Ljava_lang_CharSequence_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='create' and count(parameter)=2 and parameter[1][@type='java.lang.CharSequence'] and parameter[2][@type='java.lang.CharSequence']]"
+		[Register ("create", "(Ljava/lang/CharSequence;Ljava/lang/CharSequence;)Landroid/support/wearable/view/CardFragment;", "")]
+		public static unsafe global::Android.Support.Wearable.Views.CardFragment Create (global::Java.Lang.ICharSequence title, global::Java.Lang.ICharSequence description)
+		{
+			if (id_create_Ljava_lang_CharSequence_Ljava_lang_CharSequence_ == IntPtr.Zero)
+				id_create_Ljava_lang_CharSequence_Ljava_lang_CharSequence_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Ljava/lang/CharSequence;Ljava/lang/CharSequence;)Landroid/support/wearable/view/CardFragment;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (title);
+				__args [1] = new JValue (description);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.Wearable.Views.CardFragment> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Ljava_lang_CharSequence_Ljava_lang_CharSequence_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='create' and count(parameter)=3 and parameter[1][@type='java.lang.CharSequence'] and parameter[2][@type='java.lang.CharSequence'] and parameter[3][@type='int']]"
+		[Register ("create", "(Ljava/lang/CharSequence;Ljava/lang/CharSequence;I)Landroid/support/wearable/view/CardFragment;", "")]
+		public static unsafe global::Android.Support.Wearable.Views.CardFragment Create (global::Java.Lang.ICharSequence title, global::Java.Lang.ICharSequence text, int iconRes)
+		{
+			if (id_create_Ljava_lang_CharSequence_Ljava_lang_CharSequence_I == IntPtr.Zero)
+				id_create_Ljava_lang_CharSequence_Ljava_lang_CharSequence_I = JNIEnv.GetStaticMethodID (class_ref, "create", "(Ljava/lang/CharSequence;Ljava/lang/CharSequence;I)Landroid/support/wearable/view/CardFragment;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (title);
+				__args [1] = new JValue (text);
+				__args [2] = new JValue (iconRes);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.Wearable.Views.CardFragment> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Ljava_lang_CharSequence_Ljava_lang_CharSequence_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='create' and count(parameter)=2 and parameter[1][@type='java.lang.CharSequence'] and parameter[2][@type='java.lang.CharSequence']]"
 		public static unsafe CardFragment Create (string title, string description)
@@ -439,6 +530,26 @@ namespace Android.Support.Wearable.Views {
 
 		static IntPtr id_onCreateContentView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_;
 		static IntPtr id_onCreateView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='onCreateContentView' and count(parameter)=3 and parameter[1][@type='android.view.LayoutInflater'] and parameter[2][@type='android.view.ViewGroup'] and parameter[3][@type='android.os.Bundle']]"
+		[Register ("onCreateContentView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", "GetOnCreateContentView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_Handler")]
+		public virtual unsafe global::Android.Views.View OnCreateContentView (global::Android.Views.LayoutInflater inflater, global::Android.Views.ViewGroup container, global::Android.OS.Bundle savedInstanceState)
+		{
+			if (id_onCreateContentView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreateContentView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateContentView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (inflater);
+				__args [1] = new JValue (container);
+				__args [2] = new JValue (savedInstanceState);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_onCreateContentView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateContentView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_scrollToBottom;
 #pragma warning disable 0169
@@ -535,6 +646,23 @@ namespace Android.Support.Wearable.Views {
 		/// signature.
 		/// </summary>
 		static IntPtr id_setCardGravity_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setCardGravity' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setCardGravity", "(I)V", "GetSetCardGravity_IHandler")]
+		public virtual unsafe void SetCardGravity (int gravity)
+		{
+			if (id_setCardGravity_I == IntPtr.Zero)
+				id_setCardGravity_I = JNIEnv.GetMethodID (class_ref, "setCardGravity", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (gravity);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCardGravity_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardGravity", "(I)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setCardMarginBottom_I;
 #pragma warning disable 0169
 		static Delegate GetSetCardMarginBottom_IHandler ()
@@ -552,6 +680,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCardMarginBottom_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setCardMarginBottom' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setCardMarginBottom", "(I)V", "GetSetCardMarginBottom_IHandler")]
+		public virtual unsafe void SetCardMarginBottom (int bottom)
+		{
+			if (id_setCardMarginBottom_I == IntPtr.Zero)
+				id_setCardMarginBottom_I = JNIEnv.GetMethodID (class_ref, "setCardMarginBottom", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (bottom);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCardMarginBottom_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardMarginBottom", "(I)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setCardMarginLeft_I;
 #pragma warning disable 0169
 		static Delegate GetSetCardMarginLeft_IHandler ()
@@ -569,6 +714,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCardMarginLeft_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setCardMarginLeft' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setCardMarginLeft", "(I)V", "GetSetCardMarginLeft_IHandler")]
+		public virtual unsafe void SetCardMarginLeft (int left)
+		{
+			if (id_setCardMarginLeft_I == IntPtr.Zero)
+				id_setCardMarginLeft_I = JNIEnv.GetMethodID (class_ref, "setCardMarginLeft", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (left);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCardMarginLeft_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardMarginLeft", "(I)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setCardMarginRight_I;
 #pragma warning disable 0169
 		static Delegate GetSetCardMarginRight_IHandler ()
@@ -586,6 +748,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCardMarginRight_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setCardMarginRight' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setCardMarginRight", "(I)V", "GetSetCardMarginRight_IHandler")]
+		public virtual unsafe void SetCardMarginRight (int right)
+		{
+			if (id_setCardMarginRight_I == IntPtr.Zero)
+				id_setCardMarginRight_I = JNIEnv.GetMethodID (class_ref, "setCardMarginRight", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (right);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCardMarginRight_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardMarginRight", "(I)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setCardMarginTop_I;
 #pragma warning disable 0169
 		static Delegate GetSetCardMarginTop_IHandler ()
@@ -603,6 +782,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCardMarginTop_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setCardMarginTop' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setCardMarginTop", "(I)V", "GetSetCardMarginTop_IHandler")]
+		public virtual unsafe void SetCardMarginTop (int top)
+		{
+			if (id_setCardMarginTop_I == IntPtr.Zero)
+				id_setCardMarginTop_I = JNIEnv.GetMethodID (class_ref, "setCardMarginTop", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (top);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCardMarginTop_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardMarginTop", "(I)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setCardMargins_IIII;
 #pragma warning disable 0169
 		static Delegate GetSetCardMargins_IIIIHandler ()
@@ -624,6 +820,26 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCardMargins_IIII;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setCardMargins' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		[Register ("setCardMargins", "(IIII)V", "GetSetCardMargins_IIIIHandler")]
+		public virtual unsafe void SetCardMargins (int left, int top, int right, int bottom)
+		{
+			if (id_setCardMargins_IIII == IntPtr.Zero)
+				id_setCardMargins_IIII = JNIEnv.GetMethodID (class_ref, "setCardMargins", "(IIII)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (left);
+				__args [1] = new JValue (top);
+				__args [2] = new JValue (right);
+				__args [3] = new JValue (bottom);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCardMargins_IIII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCardMargins", "(IIII)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setContentPadding_IIII;
 #pragma warning disable 0169
 		static Delegate GetSetContentPadding_IIIIHandler ()
@@ -644,6 +860,26 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setContentPadding_IIII;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setContentPadding' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		[Register ("setContentPadding", "(IIII)V", "GetSetContentPadding_IIIIHandler")]
+		public virtual unsafe void SetContentPadding (int left, int top, int right, int bottom)
+		{
+			if (id_setContentPadding_IIII == IntPtr.Zero)
+				id_setContentPadding_IIII = JNIEnv.GetMethodID (class_ref, "setContentPadding", "(IIII)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (left);
+				__args [1] = new JValue (top);
+				__args [2] = new JValue (right);
+				__args [3] = new JValue (bottom);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setContentPadding_IIII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentPadding", "(IIII)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setExpansionDirection_I;
 #pragma warning disable 0169
 		static Delegate GetSetExpansionDirection_IHandler ()
@@ -665,6 +901,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setExpansionDirection_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setExpansionDirection' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setExpansionDirection", "(I)V", "GetSetExpansionDirection_IHandler")]
+		public virtual unsafe void SetExpansionDirection (int direction)
+		{
+			if (id_setExpansionDirection_I == IntPtr.Zero)
+				id_setExpansionDirection_I = JNIEnv.GetMethodID (class_ref, "setExpansionDirection", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (direction);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setExpansionDirection_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExpansionDirection", "(I)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setExpansionEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetExpansionEnabled_ZHandler ()
@@ -685,6 +938,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setExpansionEnabled_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setExpansionEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setExpansionEnabled", "(Z)V", "GetSetExpansionEnabled_ZHandler")]
+		public virtual unsafe void SetExpansionEnabled (bool enabled)
+		{
+			if (id_setExpansionEnabled_Z == IntPtr.Zero)
+				id_setExpansionEnabled_Z = JNIEnv.GetMethodID (class_ref, "setExpansionEnabled", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (enabled);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setExpansionEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExpansionEnabled", "(Z)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setExpansionFactor_F;
 #pragma warning disable 0169
 		static Delegate GetSetExpansionFactor_FHandler ()
@@ -705,5 +975,22 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setExpansionFactor_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setExpansionFactor' and count(parameter)=1 and parameter[1][@type='float']]"
+		[Register ("setExpansionFactor", "(F)V", "GetSetExpansionFactor_FHandler")]
+		public virtual unsafe void SetExpansionFactor (float factor)
+		{
+			if (id_setExpansionFactor_F == IntPtr.Zero)
+				id_setExpansionFactor_F = JNIEnv.GetMethodID (class_ref, "setExpansionFactor", "(F)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (factor);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setExpansionFactor_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExpansionFactor", "(F)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

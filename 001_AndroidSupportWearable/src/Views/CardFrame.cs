@@ -50,7 +50,7 @@ namespace Android.Support.Wearable.Views
 			try {
 				
 				// A managed subclass needs an instance of its own Java wrapper class, so that Java
-				// calls to overridden members reach the managed overrides. NewObject on class_ref
+				// calls to overridden members reach the managed overrides. Creating from class_ref
 				// would build a plain CardFrame that has none of them.
 				if (GetType () != typeof (CardFrame)) {
 					// SetHandle takes over the local reference returned here (TransferLocalRef).
@@ -67,7 +67,7 @@ namespace Android.Support.Wearable.Views
 					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
 				// This is the same handle-then-finish order for the exact type, using the cached
 				// constructor ID against class_ref.
-				SetHandle (global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr)), JniHandleOwnership.TransferLocalRef);
+				SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr)), JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr));
 			} finally {
 			}
@@ -93,7 +93,7 @@ namespace Android.Support.Wearable.Views
 				
 				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
 					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
-				SetHandle (global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)), JniHandleOwnership.TransferLocalRef);
+				SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)), JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs));
 			} finally {
 			}
@@ -128,7 +128,7 @@ namespace Android.Support.Wearable.Views
 				
 				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
 					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
-				SetHandle (global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Landroid_content_Context_, new JValue (context)), JniHandleOwnership.TransferLocalRef);
+				SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (context)), JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (context));
 			} finally {
 			}
@@ -524,6 +524,22 @@ namespace Android.Support.Wearable.Views
 			__this.OnLayout (changed, left, top, right, bottom);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFrame']/method[@name='onLayout' and count(parameter)=5 and parameter[1][@type='boolean'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
+		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
+		protected override unsafe void OnLayout (bool changed, int left, int top, int right, int bottom)
+		{
+			if (id_onLayout_ZIIII == IntPtr.Zero)
+				id_onLayout_ZIIII = JNIEnv.GetMethodID (class_ref, "onLayout", "(ZIIII)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onLayout_ZIIII, new JValue (changed), new JValue (left), new JValue (top), new JValue (right), new JValue (bottom));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayout", "(ZIIII)V"), new JValue (changed), new JValue (left), new JValue (top), new JValue (right), new JValue (bottom));
+			} finally {
+			}
+		}
+
 		static Delegate cb_setContentPadding_IIII;
 		static Delegate GetSetContentPadding_IIIIHandler ()
 		{
@@ -540,6 +556,22 @@ namespace Android.Support.Wearable.Views
 		{
 			global::Android.Support.Wearable.Views.CardFrame __this = global::Java.Lang.Object.GetObject<global::Android.Support.Wearable.Views.CardFrame> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetContentPadding (left, top, right, bottom);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFrame']/method[@name='setContentPadding' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		[Register ("setContentPadding", "(IIII)V", "GetSetContentPadding_IIIIHandler")]
+		public virtual unsafe void SetContentPadding (int left, int top, int right, int bottom)
+		{
+			if (id_setContentPadding_IIII == IntPtr.Zero)
+				id_setContentPadding_IIII = JNIEnv.GetMethodID (class_ref, "setContentPadding", "(IIII)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setContentPadding_IIII, new JValue (left), new JValue (top), new JValue (right), new JValue (bottom));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentPadding", "(IIII)V"), new JValue (left), new JValue (top), new JValue (right), new JValue (bottom));
+			} finally {
+			}
 		}
 		
 	}

@@ -171,6 +171,7 @@ namespace Android.Runtime {
 
 		// Static methods and fields live on the class object.
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallIntMethod (jclass, jmethod, parms);
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallObjectMethod (jclass, jmethod, parms);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => CallObjectMethod (jclass, jmethod, parms);
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => Field (jclass, jfieldID) is IntPtr handle ? handle : IntPtr.Zero;
