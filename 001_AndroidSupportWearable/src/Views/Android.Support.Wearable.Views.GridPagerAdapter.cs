@@ -143,6 +143,25 @@ namespace Android.Support.Wearable.Views
             __this.ApplyItemPosition (objectValue, position);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='applyItemPosition' and count(parameter)=2 and parameter[1][@type='java.lang.Object'] and parameter[2][@type='android.graphics.Point']]"
+        [Register ("applyItemPosition", "(Ljava/lang/Object;Landroid/graphics/Point;)V", "GetApplyItemPosition_Ljava_lang_Object_Landroid_graphics_Point_Handler")]
+        public virtual unsafe void ApplyItemPosition (global::Java.Lang.Object objectValue, global::Android.Graphics.Point position)
+        {
+            if (id_applyItemPosition_Ljava_lang_Object_Landroid_graphics_Point_ == IntPtr.Zero)
+                id_applyItemPosition_Ljava_lang_Object_Landroid_graphics_Point_ = JNIEnv.GetMethodID (class_ref, "applyItemPosition", "(Ljava/lang/Object;Landroid/graphics/Point;)V");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (objectValue);
+                __args [1] = new JValue (position);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_applyItemPosition_Ljava_lang_Object_Landroid_graphics_Point_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "applyItemPosition", "(Ljava/lang/Object;Landroid/graphics/Point;)V"), __args);
+            } finally {
+            }
+        }
+
         static IntPtr id_ctor;
         // Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/constructor[@name='GridPagerAdapter' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
@@ -219,6 +238,24 @@ namespace Android.Support.Wearable.Views
             __this.FinishUpdate (container);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='finishUpdate' and count(parameter)=1 and parameter[1][@type='android.view.ViewGroup']]"
+        [Register ("finishUpdate", "(Landroid/view/ViewGroup;)V", "GetFinishUpdate_Landroid_view_ViewGroup_Handler")]
+        public virtual unsafe void FinishUpdate (global::Android.Views.ViewGroup container)
+        {
+            if (id_finishUpdate_Landroid_view_ViewGroup_ == IntPtr.Zero)
+                id_finishUpdate_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "finishUpdate", "(Landroid/view/ViewGroup;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (container);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_finishUpdate_Landroid_view_ViewGroup_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "finishUpdate", "(Landroid/view/ViewGroup;)V"), __args);
+            } finally {
+            }
+        }
+
         static Delegate cb_getBackgroundForPage_II;
         static IntPtr id_getBackgroundForPage_II;
         static Delegate GetGetBackgroundForPage_IIHandler ()
@@ -237,6 +274,25 @@ namespace Android.Support.Wearable.Views
             return JNIEnv.ToLocalJniHandle (__this.GetBackgroundForPage (rowValue, column));
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='getBackgroundForPage' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+        [Register ("getBackgroundForPage", "(II)Landroid/graphics/drawable/Drawable;", "GetGetBackgroundForPage_IIHandler")]
+        public virtual unsafe global::Android.Graphics.Drawables.Drawable GetBackgroundForPage (int rowValue, int column)
+        {
+            if (id_getBackgroundForPage_II == IntPtr.Zero)
+                id_getBackgroundForPage_II = JNIEnv.GetMethodID (class_ref, "getBackgroundForPage", "(II)Landroid/graphics/drawable/Drawable;");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (rowValue);
+                __args [1] = new JValue (column);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod  (Handle, id_getBackgroundForPage_II, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBackgroundForPage", "(II)Landroid/graphics/drawable/Drawable;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
         static Delegate cb_getBackgroundForRow_I;
         static IntPtr id_getBackgroundForRow_I;
         static Delegate GetGetBackgroundForRow_IHandler ()
@@ -251,6 +307,24 @@ namespace Android.Support.Wearable.Views
             global::Android.Support.Wearable.Views.GridPagerAdapter __this = global::Java.Lang.Object.GetObject<global::Android.Support.Wearable.Views.GridPagerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // Same conversion as the per-page background, but keyed by row only.
             return JNIEnv.ToLocalJniHandle (__this.GetBackgroundForRow (rowValue));
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='getBackgroundForRow' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register ("getBackgroundForRow", "(I)Landroid/graphics/drawable/Drawable;", "GetGetBackgroundForRow_IHandler")]
+        public virtual unsafe global::Android.Graphics.Drawables.Drawable GetBackgroundForRow (int rowValue)
+        {
+            if (id_getBackgroundForRow_I == IntPtr.Zero)
+                id_getBackgroundForRow_I = JNIEnv.GetMethodID (class_ref, "getBackgroundForRow", "(I)Landroid/graphics/drawable/Drawable;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (rowValue);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod  (Handle, id_getBackgroundForRow_I, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBackgroundForRow", "(I)Landroid/graphics/drawable/Drawable;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
         }
 
         static Delegate cb_getColumnCount_I;
@@ -289,6 +363,25 @@ namespace Android.Support.Wearable.Views
             return __this.GetCurrentColumnForRow (rowValue, currentColumn);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='getCurrentColumnForRow' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+        [Register ("getCurrentColumnForRow", "(II)I", "GetGetCurrentColumnForRow_IIHandler")]
+        public virtual unsafe int GetCurrentColumnForRow (int rowValue, int currentColumn)
+        {
+            if (id_getCurrentColumnForRow_II == IntPtr.Zero)
+                id_getCurrentColumnForRow_II = JNIEnv.GetMethodID (class_ref, "getCurrentColumnForRow", "(II)I");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (rowValue);
+                __args [1] = new JValue (currentColumn);
+
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallIntMethod  (Handle, id_getCurrentColumnForRow_II, __args);
+                else
+                    return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurrentColumnForRow", "(II)I"), __args);
+            } finally {
+            }
+        }
+
         static Delegate cb_getItemPosition_Ljava_lang_Object_;
         static IntPtr id_getItemPosition_Ljava_lang_Object_;
         static Delegate GetGetItemPosition_Ljava_lang_Object_Handler ()
@@ -309,6 +402,24 @@ namespace Android.Support.Wearable.Views
             return __ret;
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='getItemPosition' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+        [Register ("getItemPosition", "(Ljava/lang/Object;)Landroid/graphics/Point;", "GetGetItemPosition_Ljava_lang_Object_Handler")]
+        public virtual unsafe global::Android.Graphics.Point GetItemPosition (global::Java.Lang.Object objectValue)
+        {
+            if (id_getItemPosition_Ljava_lang_Object_ == IntPtr.Zero)
+                id_getItemPosition_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getItemPosition", "(Ljava/lang/Object;)Landroid/graphics/Point;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (objectValue);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Graphics.Point> (JNIEnv.CallObjectMethod  (Handle, id_getItemPosition_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Graphics.Point> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getItemPosition", "(Ljava/lang/Object;)Landroid/graphics/Point;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
         static Delegate cb_getOptionsForPage_II;
         static IntPtr id_getOptionsForPage_II;
         static Delegate GetGetOptionsForPage_IIHandler ()
@@ -326,6 +437,25 @@ namespace Android.Support.Wearable.Views
         {
             global::Android.Support.Wearable.Views.GridPagerAdapter __this = global::Java.Lang.Object.GetObject<global::Android.Support.Wearable.Views.GridPagerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             return __this.GetOptionsForPage (rowValue, column);
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='getOptionsForPage' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+        [Register ("getOptionsForPage", "(II)I", "GetGetOptionsForPage_IIHandler")]
+        public virtual unsafe int GetOptionsForPage (int rowValue, int column)
+        {
+            if (id_getOptionsForPage_II == IntPtr.Zero)
+                id_getOptionsForPage_II = JNIEnv.GetMethodID (class_ref, "getOptionsForPage", "(II)I");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (rowValue);
+                __args [1] = new JValue (column);
+
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallIntMethod  (Handle, id_getOptionsForPage_II, __args);
+                else
+                    return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOptionsForPage", "(II)I"), __args);
+            } finally {
+            }
         }
 
         static Delegate cb_instantiateItem_Landroid_view_ViewGroup_II;
@@ -427,6 +557,25 @@ namespace Android.Support.Wearable.Views
             __this.NotifyPageBackgroundChanged (rowValue, column);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='notifyPageBackgroundChanged' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+        [Register ("notifyPageBackgroundChanged", "(II)V", "GetNotifyPageBackgroundChanged_IIHandler")]
+        public virtual unsafe void NotifyPageBackgroundChanged (int rowValue, int column)
+        {
+            if (id_notifyPageBackgroundChanged_II == IntPtr.Zero)
+                id_notifyPageBackgroundChanged_II = JNIEnv.GetMethodID (class_ref, "notifyPageBackgroundChanged", "(II)V");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (rowValue);
+                __args [1] = new JValue (column);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_notifyPageBackgroundChanged_II, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyPageBackgroundChanged", "(II)V"), __args);
+            } finally {
+            }
+        }
+
         static Delegate cb_notifyRowBackgroundChanged_I;
         static IntPtr id_notifyRowBackgroundChanged_I;
         static Delegate GetNotifyRowBackgroundChanged_IHandler ()
@@ -443,6 +592,24 @@ namespace Android.Support.Wearable.Views
         {
             global::Android.Support.Wearable.Views.GridPagerAdapter __this = global::Java.Lang.Object.GetObject<global::Android.Support.Wearable.Views.GridPagerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.NotifyRowBackgroundChanged (rowValue);
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='notifyRowBackgroundChanged' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register ("notifyRowBackgroundChanged", "(I)V", "GetNotifyRowBackgroundChanged_IHandler")]
+        public virtual unsafe void NotifyRowBackgroundChanged (int rowValue)
+        {
+            if (id_notifyRowBackgroundChanged_I == IntPtr.Zero)
+                id_notifyRowBackgroundChanged_I = JNIEnv.GetMethodID (class_ref, "notifyRowBackgroundChanged", "(I)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (rowValue);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_notifyRowBackgroundChanged_I, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyRowBackgroundChanged", "(I)V"), __args);
+            } finally {
+            }
         }
 
         static Delegate cb_registerDataSetObserver_Landroid_database_DataSetObserver_;
@@ -465,6 +632,24 @@ namespace Android.Support.Wearable.Views
             __this.RegisterDataSetObserver (observer);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='registerDataSetObserver' and count(parameter)=1 and parameter[1][@type='android.database.DataSetObserver']]"
+        [Register ("registerDataSetObserver", "(Landroid/database/DataSetObserver;)V", "GetRegisterDataSetObserver_Landroid_database_DataSetObserver_Handler")]
+        public virtual unsafe void RegisterDataSetObserver (global::Android.Database.DataSetObserver observer)
+        {
+            if (id_registerDataSetObserver_Landroid_database_DataSetObserver_ == IntPtr.Zero)
+                id_registerDataSetObserver_Landroid_database_DataSetObserver_ = JNIEnv.GetMethodID (class_ref, "registerDataSetObserver", "(Landroid/database/DataSetObserver;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (observer);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_registerDataSetObserver_Landroid_database_DataSetObserver_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerDataSetObserver", "(Landroid/database/DataSetObserver;)V"), __args);
+            } finally {
+            }
+        }
+
         static Delegate cb_restoreState_Landroid_os_Parcelable_Ljava_lang_ClassLoader_;
         static IntPtr id_restoreState_Landroid_os_Parcelable_Ljava_lang_ClassLoader_;
         static Delegate GetRestoreState_Landroid_os_Parcelable_Ljava_lang_ClassLoader_Handler ()
@@ -484,6 +669,25 @@ namespace Android.Support.Wearable.Views
             global::Android.OS.IParcelable savedState = global::Java.Lang.Object.GetObject<global::Android.OS.IParcelable> (native_savedState, JniHandleOwnership.DoNotTransfer);
             global::Java.Lang.ClassLoader classLoader = global::Java.Lang.Object.GetObject<global::Java.Lang.ClassLoader> (native_classLoader, JniHandleOwnership.DoNotTransfer);
             __this.RestoreState (savedState, classLoader);
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='restoreState' and count(parameter)=2 and parameter[1][@type='android.os.Parcelable'] and parameter[2][@type='java.lang.ClassLoader']]"
+        [Register ("restoreState", "(Landroid/os/Parcelable;Ljava/lang/ClassLoader;)V", "GetRestoreState_Landroid_os_Parcelable_Ljava_lang_ClassLoader_Handler")]
+        public virtual unsafe void RestoreState (global::Android.OS.IParcelable savedState, global::Java.Lang.ClassLoader classLoader)
+        {
+            if (id_restoreState_Landroid_os_Parcelable_Ljava_lang_ClassLoader_ == IntPtr.Zero)
+                id_restoreState_Landroid_os_Parcelable_Ljava_lang_ClassLoader_ = JNIEnv.GetMethodID (class_ref, "restoreState", "(Landroid/os/Parcelable;Ljava/lang/ClassLoader;)V");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (savedState);
+                __args [1] = new JValue (classLoader);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_restoreState_Landroid_os_Parcelable_Ljava_lang_ClassLoader_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "restoreState", "(Landroid/os/Parcelable;Ljava/lang/ClassLoader;)V"), __args);
+            } finally {
+            }
         }
 
         static Delegate cb_saveState;
@@ -540,6 +744,25 @@ namespace Android.Support.Wearable.Views
             __this.SetCurrentColumnForRow (rowValue, currentColumn);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='setCurrentColumnForRow' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+        [Register ("setCurrentColumnForRow", "(II)V", "GetSetCurrentColumnForRow_IIHandler")]
+        public virtual unsafe void SetCurrentColumnForRow (int rowValue, int currentColumn)
+        {
+            if (id_setCurrentColumnForRow_II == IntPtr.Zero)
+                id_setCurrentColumnForRow_II = JNIEnv.GetMethodID (class_ref, "setCurrentColumnForRow", "(II)V");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (rowValue);
+                __args [1] = new JValue (currentColumn);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_setCurrentColumnForRow_II, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentColumnForRow", "(II)V"), __args);
+            } finally {
+            }
+        }
+
         static Delegate cb_startUpdate_Landroid_view_ViewGroup_;
         static IntPtr id_startUpdate_Landroid_view_ViewGroup_;
         static Delegate GetStartUpdate_Landroid_view_ViewGroup_Handler ()
@@ -559,6 +782,24 @@ namespace Android.Support.Wearable.Views
             __this.StartUpdate (container);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='startUpdate' and count(parameter)=1 and parameter[1][@type='android.view.ViewGroup']]"
+        [Register ("startUpdate", "(Landroid/view/ViewGroup;)V", "GetStartUpdate_Landroid_view_ViewGroup_Handler")]
+        public virtual unsafe void StartUpdate (global::Android.Views.ViewGroup container)
+        {
+            if (id_startUpdate_Landroid_view_ViewGroup_ == IntPtr.Zero)
+                id_startUpdate_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "startUpdate", "(Landroid/view/ViewGroup;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (container);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_startUpdate_Landroid_view_ViewGroup_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startUpdate", "(Landroid/view/ViewGroup;)V"), __args);
+            } finally {
+            }
+        }
+
         static Delegate cb_unregisterDataSetObserver_Landroid_database_DataSetObserver_;
         static IntPtr id_unregisterDataSetObserver_Landroid_database_DataSetObserver_;
         static Delegate GetUnregisterDataSetObserver_Landroid_database_DataSetObserver_Handler ()
@@ -576,6 +817,24 @@ namespace Android.Support.Wearable.Views
             global::Android.Support.Wearable.Views.GridPagerAdapter __this = global::Java.Lang.Object.GetObject<global::Android.Support.Wearable.Views.GridPagerAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Android.Database.DataSetObserver observer = global::Java.Lang.Object.GetObject<global::Android.Database.DataSetObserver> (native_observer, JniHandleOwnership.DoNotTransfer);
             __this.UnregisterDataSetObserver (observer);
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='unregisterDataSetObserver' and count(parameter)=1 and parameter[1][@type='android.database.DataSetObserver']]"
+        [Register ("unregisterDataSetObserver", "(Landroid/database/DataSetObserver;)V", "GetUnregisterDataSetObserver_Landroid_database_DataSetObserver_Handler")]
+        public virtual unsafe void UnregisterDataSetObserver (global::Android.Database.DataSetObserver observer)
+        {
+            if (id_unregisterDataSetObserver_Landroid_database_DataSetObserver_ == IntPtr.Zero)
+                id_unregisterDataSetObserver_Landroid_database_DataSetObserver_ = JNIEnv.GetMethodID (class_ref, "unregisterDataSetObserver", "(Landroid/database/DataSetObserver;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (observer);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_unregisterDataSetObserver_Landroid_database_DataSetObserver_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "unregisterDataSetObserver", "(Landroid/database/DataSetObserver;)V"), __args);
+            } finally {
+            }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter']/method[@name='getRowCount' and count(parameter)=0]"
@@ -631,10 +890,49 @@ namespace Android.Support.Wearable.Views
             }
 
             static IntPtr id_draw_Landroid_graphics_Canvas_;
+            // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter.NoOpDrawable']/method[@name='draw' and count(parameter)=1 and parameter[1][@type='android.graphics.Canvas']]"
+            [Register ("draw", "(Landroid/graphics/Canvas;)V", "GetDraw_Landroid_graphics_Canvas_Handler")]
+            public override unsafe void Draw (global::Android.Graphics.Canvas canvas)
+            {
+                if (id_draw_Landroid_graphics_Canvas_ == IntPtr.Zero)
+                    id_draw_Landroid_graphics_Canvas_ = JNIEnv.GetMethodID (class_ref, "draw", "(Landroid/graphics/Canvas;)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (canvas);
+                    JNIEnv.CallVoidMethod (Handle, id_draw_Landroid_graphics_Canvas_, __args);
+                } finally {
+                }
+            }
 
             static IntPtr id_setAlpha_I;
+            // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter.NoOpDrawable']/method[@name='setAlpha' and count(parameter)=1 and parameter[1][@type='int']]"
+            [Register ("setAlpha", "(I)V", "GetSetAlpha_IHandler")]
+            public override unsafe void SetAlpha (int alpha)
+            {
+                if (id_setAlpha_I == IntPtr.Zero)
+                    id_setAlpha_I = JNIEnv.GetMethodID (class_ref, "setAlpha", "(I)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (alpha);
+                    JNIEnv.CallVoidMethod (Handle, id_setAlpha_I, __args);
+                } finally {
+                }
+            }
 
             static IntPtr id_setColorFilter_Landroid_graphics_ColorFilter_;
+            // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridPagerAdapter.NoOpDrawable']/method[@name='setColorFilter' and count(parameter)=1 and parameter[1][@type='android.graphics.ColorFilter']]"
+            [Register ("setColorFilter", "(Landroid/graphics/ColorFilter;)V", "GetSetColorFilter_Landroid_graphics_ColorFilter_Handler")]
+            public override unsafe void SetColorFilter (global::Android.Graphics.ColorFilter colorFilter)
+            {
+                if (id_setColorFilter_Landroid_graphics_ColorFilter_ == IntPtr.Zero)
+                    id_setColorFilter_Landroid_graphics_ColorFilter_ = JNIEnv.GetMethodID (class_ref, "setColorFilter", "(Landroid/graphics/ColorFilter;)V");
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (colorFilter);
+                    JNIEnv.CallVoidMethod (Handle, id_setColorFilter_Landroid_graphics_ColorFilter_, __args);
+                } finally {
+                }
+            }
 
             /// <summary>
             /// The nested class has its own Java class name with a $ separator, so it caches its

@@ -471,6 +471,24 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_measureChild_Landroid_view_View_Landroid_support_wearable_view_GridViewPager_LayoutParams_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='measureChild' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='android.support.wearable.view.GridViewPager.LayoutParams']]"
+		[Register ("measureChild", "(Landroid/view/View;Landroid/support/wearable/view/GridViewPager$LayoutParams;)V", "GetMeasureChild_Landroid_view_View_Landroid_support_wearable_view_GridViewPager_LayoutParams_Handler")]
+		public virtual unsafe void MeasureChild (global::Android.Views.View child, global::Android.Support.Wearable.Views.GridViewPager.LayoutParams lp)
+		{
+			if (id_measureChild_Landroid_view_View_Landroid_support_wearable_view_GridViewPager_LayoutParams_ == IntPtr.Zero)
+				id_measureChild_Landroid_view_View_Landroid_support_wearable_view_GridViewPager_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "measureChild", "(Landroid/view/View;Landroid/support/wearable/view/GridViewPager$LayoutParams;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (child);
+				__args [1] = new JValue (lp);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_measureChild_Landroid_view_View_Landroid_support_wearable_view_GridViewPager_LayoutParams_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "measureChild", "(Landroid/view/View;Landroid/support/wearable/view/GridViewPager$LayoutParams;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_onAttachedToWindow;
 		static IntPtr id_onAttachedToWindow;
 
@@ -525,6 +543,27 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_onLayout_ZIIII;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='onLayout' and count(parameter)=5 and parameter[1][@type='boolean'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
+		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
+		protected override unsafe void OnLayout (bool changed, int lValue, int tValue, int rValue, int bValue)
+		{
+			if (id_onLayout_ZIIII == IntPtr.Zero)
+				id_onLayout_ZIIII = JNIEnv.GetMethodID (class_ref, "onLayout", "(ZIIII)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (changed);
+				__args [1] = new JValue (lValue);
+				__args [2] = new JValue (tValue);
+				__args [3] = new JValue (rValue);
+				__args [4] = new JValue (bValue);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onLayout_ZIIII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayout", "(ZIIII)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onPageScrolled_IIFFII;
 
@@ -544,6 +583,28 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_onPageScrolled_IIFFII;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='onPageScrolled' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='float'] and parameter[4][@type='float'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
+		[Register ("onPageScrolled", "(IIFFII)V", "GetOnPageScrolled_IIFFIIHandler")]
+		protected virtual unsafe void OnPageScrolled (int positionX, int positionY, float offsetX, float offsetY, int offsetLeftPx, int offsetTopPx)
+		{
+			if (id_onPageScrolled_IIFFII == IntPtr.Zero)
+				id_onPageScrolled_IIFFII = JNIEnv.GetMethodID (class_ref, "onPageScrolled", "(IIFFII)V");
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (positionX);
+				__args [1] = new JValue (positionY);
+				__args [2] = new JValue (offsetX);
+				__args [3] = new JValue (offsetY);
+				__args [4] = new JValue (offsetLeftPx);
+				__args [5] = new JValue (offsetTopPx);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPageScrolled_IIFFII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPageScrolled", "(IIFFII)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_onRestoreInstanceState_Landroid_os_Parcelable_;
 
 #pragma warning disable 0169
@@ -567,6 +628,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_onRestoreInstanceState_Landroid_os_Parcelable_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='onRestoreInstanceState' and count(parameter)=1 and parameter[1][@type='android.os.Parcelable']]"
+		[Register ("onRestoreInstanceState", "(Landroid/os/Parcelable;)V", "GetOnRestoreInstanceState_Landroid_os_Parcelable_Handler")]
+		protected override unsafe void OnRestoreInstanceState (global::Android.OS.IParcelable state)
+		{
+			if (id_onRestoreInstanceState_Landroid_os_Parcelable_ == IntPtr.Zero)
+				id_onRestoreInstanceState_Landroid_os_Parcelable_ = JNIEnv.GetMethodID (class_ref, "onRestoreInstanceState", "(Landroid/os/Parcelable;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (state);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onRestoreInstanceState_Landroid_os_Parcelable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRestoreInstanceState", "(Landroid/os/Parcelable;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_onSaveInstanceState;
 		static IntPtr id_onSaveInstanceState;
 
@@ -622,6 +700,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setConsumeWindowInsets_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='setConsumeWindowInsets' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setConsumeWindowInsets", "(Z)V", "GetSetConsumeWindowInsets_ZHandler")]
+		public virtual unsafe void SetConsumeWindowInsets (bool consume)
+		{
+			if (id_setConsumeWindowInsets_Z == IntPtr.Zero)
+				id_setConsumeWindowInsets_Z = JNIEnv.GetMethodID (class_ref, "setConsumeWindowInsets", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (consume);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setConsumeWindowInsets_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConsumeWindowInsets", "(Z)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setCurrentItem_II;
 
 #pragma warning disable 0169
@@ -644,6 +739,24 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCurrentItem_II;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='setCurrentItem' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("setCurrentItem", "(II)V", "GetSetCurrentItem_IIHandler")]
+		public virtual unsafe void SetCurrentItem (int rowValue, int column)
+		{
+			if (id_setCurrentItem_II == IntPtr.Zero)
+				id_setCurrentItem_II = JNIEnv.GetMethodID (class_ref, "setCurrentItem", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rowValue);
+				__args [1] = new JValue (column);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCurrentItem_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentItem", "(II)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setCurrentItem_IIZ;
 
 #pragma warning disable 0169
@@ -665,6 +778,25 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCurrentItem_IIZ;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='setCurrentItem' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='boolean']]"
+		[Register ("setCurrentItem", "(IIZ)V", "GetSetCurrentItem_IIZHandler")]
+		public virtual unsafe void SetCurrentItem (int rowValue, int column, bool smoothScroll)
+		{
+			if (id_setCurrentItem_IIZ == IntPtr.Zero)
+				id_setCurrentItem_IIZ = JNIEnv.GetMethodID (class_ref, "setCurrentItem", "(IIZ)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rowValue);
+				__args [1] = new JValue (column);
+				__args [2] = new JValue (smoothScroll);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCurrentItem_IIZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentItem", "(IIZ)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_;
 
@@ -685,6 +817,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='setOnAdapterChangeListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.GridViewPager.OnAdapterChangeListener']]"
+		[Register ("setOnAdapterChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnAdapterChangeListener;)V", "GetSetOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_Handler")]
+		public virtual unsafe void SetOnAdapterChangeListener (global::Android.Support.Wearable.Views.GridViewPager.IOnAdapterChangeListener listener)
+		{
+			if (id_setOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_ == IntPtr.Zero)
+				id_setOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_ = JNIEnv.GetMethodID (class_ref, "setOnAdapterChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnAdapterChangeListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnAdapterChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnAdapterChangeListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_;
 
@@ -705,6 +854,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='setOnPageChangeListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.GridViewPager.OnPageChangeListener']]"
+		[Register ("setOnPageChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnPageChangeListener;)V", "GetSetOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_Handler")]
+		public virtual unsafe void SetOnPageChangeListener (global::Android.Support.Wearable.Views.GridViewPager.IOnPageChangeListener listener)
+		{
+			if (id_setOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_ == IntPtr.Zero)
+				id_setOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_ = JNIEnv.GetMethodID (class_ref, "setOnPageChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnPageChangeListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnPageChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnPageChangeListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setPageMargins_II;
 
@@ -728,6 +894,24 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setPageMargins_II;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='setPageMargins' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("setPageMargins", "(II)V", "GetSetPageMargins_IIHandler")]
+		public virtual unsafe void SetPageMargins (int rowMarginPx, int columnMarginPx)
+		{
+			if (id_setPageMargins_II == IntPtr.Zero)
+				id_setPageMargins_II = JNIEnv.GetMethodID (class_ref, "setPageMargins", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rowMarginPx);
+				__args [1] = new JValue (columnMarginPx);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setPageMargins_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPageMargins", "(II)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setSlideAnimationDuration_I;
 
 #pragma warning disable 0169
@@ -746,6 +930,23 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setSlideAnimationDuration_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager']/method[@name='setSlideAnimationDuration' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setSlideAnimationDuration", "(I)V", "GetSetSlideAnimationDuration_IHandler")]
+		public virtual unsafe void SetSlideAnimationDuration (int slideAnimationDuration)
+		{
+			if (id_setSlideAnimationDuration_I == IntPtr.Zero)
+				id_setSlideAnimationDuration_I = JNIEnv.GetMethodID (class_ref, "setSlideAnimationDuration", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (slideAnimationDuration);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSlideAnimationDuration_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSlideAnimationDuration", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Held weakly, so this field alone does not keep the implementor alive.
@@ -996,6 +1197,17 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 			IntPtr id_onAdapterChanged_Landroid_support_wearable_view_GridPagerAdapter_Landroid_support_wearable_view_GridPagerAdapter_;
+
+			public unsafe void OnAdapterChanged (global::Android.Support.Wearable.Views.GridPagerAdapter oldAdapter, global::Android.Support.Wearable.Views.GridPagerAdapter newAdapter)
+			{
+				if (id_onAdapterChanged_Landroid_support_wearable_view_GridPagerAdapter_Landroid_support_wearable_view_GridPagerAdapter_ == IntPtr.Zero)
+					id_onAdapterChanged_Landroid_support_wearable_view_GridPagerAdapter_Landroid_support_wearable_view_GridPagerAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdapterChanged", "(Landroid/support/wearable/view/GridPagerAdapter;Landroid/support/wearable/view/GridPagerAdapter;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (oldAdapter);
+				__args [1] = new JValue (newAdapter);
+				JNIEnv.CallVoidMethod (Handle, id_onAdapterChanged_Landroid_support_wearable_view_GridPagerAdapter_Landroid_support_wearable_view_GridPagerAdapter_, __args);
+			}
+
 			static Delegate cb_onDataSetChanged;
 #pragma warning disable 0169
 			static Delegate GetOnDataSetChangedHandler ()
@@ -1255,6 +1467,16 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 			IntPtr id_onPageScrollStateChanged_I;
+
+			public unsafe void OnPageScrollStateChanged (int state)
+			{
+				if (id_onPageScrollStateChanged_I == IntPtr.Zero)
+					id_onPageScrollStateChanged_I = JNIEnv.GetMethodID (class_ref, "onPageScrollStateChanged", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (state);
+				JNIEnv.CallVoidMethod (Handle, id_onPageScrollStateChanged_I, __args);
+			}
+
 			static Delegate cb_onPageScrolled_IIFFII;
 #pragma warning disable 0169
 			static Delegate GetOnPageScrolled_IIFFIIHandler ()
@@ -1276,6 +1498,21 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 			IntPtr id_onPageScrolled_IIFFII;
+
+			public unsafe void OnPageScrolled (int rowValue, int column, float rowOffset, float colOffset, int rowOffsetPx, int colOffsetPx)
+			{
+				if (id_onPageScrolled_IIFFII == IntPtr.Zero)
+					id_onPageScrolled_IIFFII = JNIEnv.GetMethodID (class_ref, "onPageScrolled", "(IIFFII)V");
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (rowValue);
+				__args [1] = new JValue (column);
+				__args [2] = new JValue (rowOffset);
+				__args [3] = new JValue (colOffset);
+				__args [4] = new JValue (rowOffsetPx);
+				__args [5] = new JValue (colOffsetPx);
+				JNIEnv.CallVoidMethod (Handle, id_onPageScrolled_IIFFII, __args);
+			}
+
 			static Delegate cb_onPageSelected_II;
 #pragma warning disable 0169
 			static Delegate GetOnPageSelected_IIHandler ()
@@ -1293,6 +1530,16 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 			IntPtr id_onPageSelected_II;
+
+			public unsafe void OnPageSelected (int rowValue, int column)
+			{
+				if (id_onPageSelected_II == IntPtr.Zero)
+					id_onPageSelected_II = JNIEnv.GetMethodID (class_ref, "onPageSelected", "(II)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rowValue);
+				__args [1] = new JValue (column);
+				JNIEnv.CallVoidMethod (Handle, id_onPageSelected_II, __args);
+			}
 		}
 		
 		
@@ -1417,7 +1664,46 @@ namespace Android.Support.Wearable.Views {
 				}
 			}
 			static IntPtr id_ctor_F;
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager.DragFrictionInterpolator']/constructor[@name='GridViewPager.DragFrictionInterpolator' and count(parameter)=1 and parameter[1][@type='float']]"
+			[Register (".ctor", "(F)V", "")]
+			public DragFrictionInterpolator (float friction)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (DragFrictionInterpolator)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(F)V", new JValue (friction)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(F)V", new JValue (friction));
+						return;
+					}
+
+					if (id_ctor_F == IntPtr.Zero)
+						id_ctor_F = JNIEnv.GetMethodID (class_ref, "<init>", "(F)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_F, new JValue (friction)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_F, new JValue (friction));
+				} finally {
+				}
+			}
 			static IntPtr id_getInterpolation_F;
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager.DragFrictionInterpolator']/method[@name='getInterpolation' and count(parameter)=1 and parameter[1][@type='float']]"
+			[Register ("getInterpolation", "(F)F", "")]
+			public unsafe float GetInterpolation (float input)
+			{
+				if (id_getInterpolation_F == IntPtr.Zero)
+					id_getInterpolation_F = JNIEnv.GetMethodID (class_ref, "getInterpolation", "(F)F");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (input);
+					return JNIEnv.CallFloatMethod (Handle, id_getInterpolation_F, __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager.ItemInfo']"
@@ -1529,6 +1815,32 @@ namespace Android.Support.Wearable.Views {
 				}
 			}
 			static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager.LayoutParams']/constructor[@name='GridViewPager.LayoutParams' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+			[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+			public LayoutParams (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (LayoutParams)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs));
+						return;
+					}
+
+					if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+						id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs));
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager.PagerObserver']"
@@ -1581,13 +1893,38 @@ namespace Android.Support.Wearable.Views {
 			}
 
 			/// <summary>
-			/// Wraps an existing saved state. No public constructor is bound, so instances come
-			/// from Java, for example from OnSaveInstanceState.
+			/// Wraps an existing saved state, for example one from OnSaveInstanceState.
 			/// </summary>
 			protected SavedState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
 			static IntPtr id_ctor_Landroid_os_Parcelable_;
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='GridViewPager.SavedState']/constructor[@name='GridViewPager.SavedState' and count(parameter)=1 and parameter[1][@type='android.os.Parcelable']]"
+			[Register (".ctor", "(Landroid/os/Parcelable;)V", "")]
+			public SavedState (global::Android.OS.IParcelable superState)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (SavedState)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/os/Parcelable;)V", new JValue (superState)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/os/Parcelable;)V", new JValue (superState));
+						return;
+					}
+
+					if (id_ctor_Landroid_os_Parcelable_ == IntPtr.Zero)
+						id_ctor_Landroid_os_Parcelable_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/os/Parcelable;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_os_Parcelable_, new JValue (superState)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_os_Parcelable_, new JValue (superState));
+				} finally {
+				}
+			}
 		}
 	}
 }

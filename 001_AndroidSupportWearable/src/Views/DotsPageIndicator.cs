@@ -48,6 +48,87 @@ namespace Android.Support.Wearable.Views {
 		/// </summary>
 		protected DotsPageIndicator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/constructor[@name='DotsPageIndicator' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public DotsPageIndicator (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (DotsPageIndicator)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyleAttr)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyleAttr));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr));
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/constructor[@name='DotsPageIndicator' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public DotsPageIndicator (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (DotsPageIndicator)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs));
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/constructor[@name='DotsPageIndicator' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public DotsPageIndicator (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (DotsPageIndicator)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (context));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (context)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (context));
+			} finally {
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='getDotColor' and count(parameter)=0]"
 		static Delegate cb_getDotColor;
 #pragma warning disable 0169
@@ -119,6 +200,21 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setDotColor", "(I)V", "GetSetDotColor_IHandler")]
+			set {
+				if (id_setDotColor_I == IntPtr.Zero)
+					id_setDotColor_I = JNIEnv.GetMethodID (class_ref, "setDotColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDotColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotColor", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='getDotColorSelected' and count(parameter)=0]"
@@ -180,6 +276,21 @@ namespace Android.Support.Wearable.Views {
 						return JNIEnv.CallIntMethod  (Handle, id_getDotColorSelected);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDotColorSelected", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setDotColorSelected", "(I)V", "GetSetDotColorSelected_IHandler")]
+			set {
+				if (id_setDotColorSelected_I == IntPtr.Zero)
+					id_setDotColorSelected_I = JNIEnv.GetMethodID (class_ref, "setDotColorSelected", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDotColorSelected_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotColorSelected", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -292,6 +403,21 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setDotFadeOutDelay", "(I)V", "GetSetDotFadeOutDelay_IHandler")]
+			set {
+				if (id_setDotFadeOutDelay_I == IntPtr.Zero)
+					id_setDotFadeOutDelay_I = JNIEnv.GetMethodID (class_ref, "setDotFadeOutDelay", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDotFadeOutDelay_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotFadeOutDelay", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='getDotFadeOutDuration' and count(parameter)=0]"
@@ -395,6 +521,21 @@ namespace Android.Support.Wearable.Views {
 						return JNIEnv.CallBooleanMethod  (Handle, id_getDotFadeWhenIdle);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDotFadeWhenIdle", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setDotFadeWhenIdle", "(Z)V", "GetSetDotFadeWhenIdle_ZHandler")]
+			set {
+				if (id_setDotFadeWhenIdle_Z == IntPtr.Zero)
+					id_setDotFadeWhenIdle_Z = JNIEnv.GetMethodID (class_ref, "setDotFadeWhenIdle", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDotFadeWhenIdle_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotFadeWhenIdle", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -547,6 +688,21 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setDotShadowColor", "(I)V", "GetSetDotShadowColor_IHandler")]
+			set {
+				if (id_setDotShadowColor_I == IntPtr.Zero)
+					id_setDotShadowColor_I = JNIEnv.GetMethodID (class_ref, "setDotShadowColor", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDotShadowColor_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotShadowColor", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='getDotShadowDx' and count(parameter)=0]"
@@ -604,6 +760,21 @@ namespace Android.Support.Wearable.Views {
 						return JNIEnv.CallFloatMethod  (Handle, id_getDotShadowDx);
 					else
 						return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDotShadowDx", "()F"));
+				} finally {
+				}
+			}
+			[Register ("setDotShadowDx", "(F)V", "GetSetDotShadowDx_FHandler")]
+			set {
+				if (id_setDotShadowDx_F == IntPtr.Zero)
+					id_setDotShadowDx_F = JNIEnv.GetMethodID (class_ref, "setDotShadowDx", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDotShadowDx_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotShadowDx", "(F)V"), __args);
 				} finally {
 				}
 			}
@@ -667,6 +838,21 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setDotShadowDy", "(F)V", "GetSetDotShadowDy_FHandler")]
+			set {
+				if (id_setDotShadowDy_F == IntPtr.Zero)
+					id_setDotShadowDy_F = JNIEnv.GetMethodID (class_ref, "setDotShadowDy", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDotShadowDy_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotShadowDy", "(F)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='getDotShadowRadius' and count(parameter)=0]"
@@ -724,6 +910,21 @@ namespace Android.Support.Wearable.Views {
 						return JNIEnv.CallFloatMethod  (Handle, id_getDotShadowRadius);
 					else
 						return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDotShadowRadius", "()F"));
+				} finally {
+				}
+			}
+			[Register ("setDotShadowRadius", "(F)V", "GetSetDotShadowRadius_FHandler")]
+			set {
+				if (id_setDotShadowRadius_F == IntPtr.Zero)
+					id_setDotShadowRadius_F = JNIEnv.GetMethodID (class_ref, "setDotShadowRadius", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDotShadowRadius_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotShadowRadius", "(F)V"), __args);
 				} finally {
 				}
 			}
@@ -844,6 +1045,85 @@ namespace Android.Support.Wearable.Views {
 					JNIEnv.CallVoidMethod  (Handle, id_onDataSetChanged);
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDataSetChanged", "()V"));
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='onAdapterChanged' and count(parameter)=2 and parameter[1][@type='android.support.wearable.view.GridPagerAdapter'] and parameter[2][@type='android.support.wearable.view.GridPagerAdapter']]"
+		[Register ("onAdapterChanged", "(Landroid/support/wearable/view/GridPagerAdapter;Landroid/support/wearable/view/GridPagerAdapter;)V", "GetOnAdapterChanged_Landroid_support_wearable_view_GridPagerAdapter_Landroid_support_wearable_view_GridPagerAdapter_Handler")]
+		public virtual unsafe void OnAdapterChanged (global::Android.Support.Wearable.Views.GridPagerAdapter oldAdapter, global::Android.Support.Wearable.Views.GridPagerAdapter newAdapter)
+		{
+			if (id_onAdapterChanged_Landroid_support_wearable_view_GridPagerAdapter_Landroid_support_wearable_view_GridPagerAdapter_ == IntPtr.Zero)
+				id_onAdapterChanged_Landroid_support_wearable_view_GridPagerAdapter_Landroid_support_wearable_view_GridPagerAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdapterChanged", "(Landroid/support/wearable/view/GridPagerAdapter;Landroid/support/wearable/view/GridPagerAdapter;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (oldAdapter);
+				__args [1] = new JValue (newAdapter);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onAdapterChanged_Landroid_support_wearable_view_GridPagerAdapter_Landroid_support_wearable_view_GridPagerAdapter_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAdapterChanged", "(Landroid/support/wearable/view/GridPagerAdapter;Landroid/support/wearable/view/GridPagerAdapter;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='onPageScrollStateChanged' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("onPageScrollStateChanged", "(I)V", "GetOnPageScrollStateChanged_IHandler")]
+		public virtual unsafe void OnPageScrollStateChanged (int state)
+		{
+			if (id_onPageScrollStateChanged_I == IntPtr.Zero)
+				id_onPageScrollStateChanged_I = JNIEnv.GetMethodID (class_ref, "onPageScrollStateChanged", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (state);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPageScrollStateChanged_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPageScrollStateChanged", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='onPageScrolled' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='float'] and parameter[4][@type='float'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
+		[Register ("onPageScrolled", "(IIFFII)V", "GetOnPageScrolled_IIFFIIHandler")]
+		public virtual unsafe void OnPageScrolled (int rowValue, int column, float rowOffset, float columnOffset, int rowOffsetPixels, int columnOffsetPixels)
+		{
+			if (id_onPageScrolled_IIFFII == IntPtr.Zero)
+				id_onPageScrolled_IIFFII = JNIEnv.GetMethodID (class_ref, "onPageScrolled", "(IIFFII)V");
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (rowValue);
+				__args [1] = new JValue (column);
+				__args [2] = new JValue (rowOffset);
+				__args [3] = new JValue (columnOffset);
+				__args [4] = new JValue (rowOffsetPixels);
+				__args [5] = new JValue (columnOffsetPixels);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPageScrolled_IIFFII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPageScrolled", "(IIFFII)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='onPageSelected' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("onPageSelected", "(II)V", "GetOnPageSelected_IIHandler")]
+		public virtual unsafe void OnPageSelected (int rowValue, int column)
+		{
+			if (id_onPageSelected_II == IntPtr.Zero)
+				id_onPageSelected_II = JNIEnv.GetMethodID (class_ref, "onPageSelected", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rowValue);
+				__args [1] = new JValue (column);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onPageSelected_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPageSelected", "(II)V"), __args);
 			} finally {
 			}
 		}
@@ -1105,6 +1385,152 @@ namespace Android.Support.Wearable.Views {
 		static IntPtr id_setOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_;
 		static IntPtr id_setOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_;
 		static IntPtr id_setPager_Landroid_support_wearable_view_GridViewPager_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotFadeInDuration' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.util.concurrent.TimeUnit']]"
+		[Register ("setDotFadeInDuration", "(ILjava/util/concurrent/TimeUnit;)V", "GetSetDotFadeInDuration_ILjava_util_concurrent_TimeUnit_Handler")]
+		public virtual unsafe void SetDotFadeInDuration (int duration, global::Java.Util.Concurrent.TimeUnit unit)
+		{
+			if (id_setDotFadeInDuration_ILjava_util_concurrent_TimeUnit_ == IntPtr.Zero)
+				id_setDotFadeInDuration_ILjava_util_concurrent_TimeUnit_ = JNIEnv.GetMethodID (class_ref, "setDotFadeInDuration", "(ILjava/util/concurrent/TimeUnit;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (duration);
+				__args [1] = new JValue (unit);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDotFadeInDuration_ILjava_util_concurrent_TimeUnit_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotFadeInDuration", "(ILjava/util/concurrent/TimeUnit;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotFadeOutDuration' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.util.concurrent.TimeUnit']]"
+		[Register ("setDotFadeOutDuration", "(ILjava/util/concurrent/TimeUnit;)V", "GetSetDotFadeOutDuration_ILjava_util_concurrent_TimeUnit_Handler")]
+		public virtual unsafe void SetDotFadeOutDuration (int duration, global::Java.Util.Concurrent.TimeUnit unit)
+		{
+			if (id_setDotFadeOutDuration_ILjava_util_concurrent_TimeUnit_ == IntPtr.Zero)
+				id_setDotFadeOutDuration_ILjava_util_concurrent_TimeUnit_ = JNIEnv.GetMethodID (class_ref, "setDotFadeOutDuration", "(ILjava/util/concurrent/TimeUnit;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (duration);
+				__args [1] = new JValue (unit);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDotFadeOutDuration_ILjava_util_concurrent_TimeUnit_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotFadeOutDuration", "(ILjava/util/concurrent/TimeUnit;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotRadius' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setDotRadius", "(I)V", "GetSetDotRadius_IHandler")]
+		public virtual unsafe void SetDotRadius (int radius)
+		{
+			if (id_setDotRadius_I == IntPtr.Zero)
+				id_setDotRadius_I = JNIEnv.GetMethodID (class_ref, "setDotRadius", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (radius);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDotRadius_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotRadius", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotRadiusSelected' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setDotRadiusSelected", "(I)V", "GetSetDotRadiusSelected_IHandler")]
+		public virtual unsafe void SetDotRadiusSelected (int radius)
+		{
+			if (id_setDotRadiusSelected_I == IntPtr.Zero)
+				id_setDotRadiusSelected_I = JNIEnv.GetMethodID (class_ref, "setDotRadiusSelected", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (radius);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDotRadiusSelected_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotRadiusSelected", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotSpacing' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setDotSpacing", "(I)V", "GetSetDotSpacing_IHandler")]
+		public virtual unsafe void SetDotSpacing (int spacing)
+		{
+			if (id_setDotSpacing_I == IntPtr.Zero)
+				id_setDotSpacing_I = JNIEnv.GetMethodID (class_ref, "setDotSpacing", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (spacing);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDotSpacing_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDotSpacing", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setOnAdapterChangeListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.GridViewPager.OnAdapterChangeListener']]"
+		[Register ("setOnAdapterChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnAdapterChangeListener;)V", "GetSetOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_Handler")]
+		public virtual unsafe void SetOnAdapterChangeListener (global::Android.Support.Wearable.Views.GridViewPager.IOnAdapterChangeListener listener)
+		{
+			if (id_setOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_ == IntPtr.Zero)
+				id_setOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_ = JNIEnv.GetMethodID (class_ref, "setOnAdapterChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnAdapterChangeListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnAdapterChangeListener_Landroid_support_wearable_view_GridViewPager_OnAdapterChangeListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnAdapterChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnAdapterChangeListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setOnPageChangeListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.GridViewPager.OnPageChangeListener']]"
+		[Register ("setOnPageChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnPageChangeListener;)V", "GetSetOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_Handler")]
+		public virtual unsafe void SetOnPageChangeListener (global::Android.Support.Wearable.Views.GridViewPager.IOnPageChangeListener listener)
+		{
+			if (id_setOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_ == IntPtr.Zero)
+				id_setOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_ = JNIEnv.GetMethodID (class_ref, "setOnPageChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnPageChangeListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOnPageChangeListener_Landroid_support_wearable_view_GridViewPager_OnPageChangeListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnPageChangeListener", "(Landroid/support/wearable/view/GridViewPager$OnPageChangeListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setPager' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.GridViewPager']]"
+		[Register ("setPager", "(Landroid/support/wearable/view/GridViewPager;)V", "GetSetPager_Landroid_support_wearable_view_GridViewPager_Handler")]
+		public virtual unsafe void SetPager (global::Android.Support.Wearable.Views.GridViewPager pager)
+		{
+			if (id_setPager_Landroid_support_wearable_view_GridViewPager_ == IntPtr.Zero)
+				id_setPager_Landroid_support_wearable_view_GridViewPager_ = JNIEnv.GetMethodID (class_ref, "setPager", "(Landroid/support/wearable/view/GridViewPager;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (pager);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setPager_Landroid_support_wearable_view_GridViewPager_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPager", "(Landroid/support/wearable/view/GridViewPager;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Holds the single implementor shared by AdapterChanged and DataSetChanged. It is held

@@ -140,6 +140,24 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_onMeasure_II;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WatchViewStub']/method[@name='onMeasure' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("onMeasure", "(II)V", "GetOnMeasure_IIHandler")]
+		protected override unsafe void OnMeasure (int widthMeasureSpec, int heightMeasureSpec)
+		{
+			if (id_onMeasure_II == IntPtr.Zero)
+				id_onMeasure_II = JNIEnv.GetMethodID (class_ref, "onMeasure", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (widthMeasureSpec);
+				__args [1] = new JValue (heightMeasureSpec);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onMeasure_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMeasure", "(II)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setOnLayoutInflatedListener_Landroid_support_wearable_view_WatchViewStub_OnLayoutInflatedListener_;
 #pragma warning disable 0169
