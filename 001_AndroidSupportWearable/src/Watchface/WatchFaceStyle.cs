@@ -784,6 +784,32 @@ namespace Android.Support.Wearable.Watchface
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor_Landroid_app_Service_;
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.watchface']/class[@name='WatchFaceStyle.Builder']/constructor[@name='WatchFaceStyle.Builder' and count(parameter)=1 and parameter[1][@type='android.app.Service']]"
+			[Register (".ctor", "(Landroid/app/Service;)V", "")]
+			public Builder (global::Android.App.Service service)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (Builder)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/app/Service;)V", new JValue (service)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Service;)V", new JValue (service));
+						return;
+					}
+
+					if (id_ctor_Landroid_app_Service_ == IntPtr.Zero)
+						id_ctor_Landroid_app_Service_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/app/Service;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_app_Service_, new JValue (service)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_app_Service_, new JValue (service));
+				} finally {
+				}
+			}
 			static Delegate cb_build;
 #pragma warning disable 0169
 			/// <summary>
