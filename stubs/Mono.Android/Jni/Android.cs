@@ -126,10 +126,3 @@ namespace Android.Views.Animations {
 		float GetInterpolation (float input);
 	}
 }
-
-namespace Android.Widget {
-
-	public partial class ScrollView : FrameLayout {
-		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-}
