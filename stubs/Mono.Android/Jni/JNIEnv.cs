@@ -40,7 +40,7 @@ namespace Android.Runtime {
 		{
 			lock (gate) {
 				if (!classes.TryGetValue (classname, out var handle)) {
-					handle = global::Java.Lang.Object.NewHandle ();
+					handle = global::Java.Lang.Object.AllocateHandle ();
 					classes [classname] = handle;
 					classNames [handle] = classname;
 					objects [handle] = new JavaObject { Class = "java/lang/Class" };
@@ -129,7 +129,7 @@ namespace Android.Runtime {
 
 		static IntPtr NewJavaObject (string javaClass)
 		{
-			var handle = global::Java.Lang.Object.NewHandle ();
+			var handle = global::Java.Lang.Object.AllocateHandle ();
 			lock (gate)
 				objects [handle] = new JavaObject { Class = javaClass };
 			return handle;
