@@ -120,6 +120,22 @@ namespace Android.Support.Wearable.Views
                 {
                 }
             }
+            [Register("setGravity", "(I)V", "GetSetGravity_IHandler")]
+            set
+            {
+                if (id_setGravity_I == IntPtr.Zero)
+                    id_setGravity_I = JNIEnv.GetMethodID(class_ref, "setGravity", "(I)V");
+                try
+                {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setGravity_I, new JValue(value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setGravity", "(I)V"), new JValue(value));
+                }
+                finally
+                {
+                }
+            }
         }
 
         private static Delegate GetGetLineSpacingExtraHandler()
@@ -245,6 +261,22 @@ namespace Android.Support.Wearable.Views
                 {
                 }
             }
+            [Register("setMaxLines", "(I)V", "GetSetMaxLines_IHandler")]
+            set
+            {
+                if (id_setMaxLines_I == IntPtr.Zero)
+                    id_setMaxLines_I = JNIEnv.GetMethodID(class_ref, "setMaxLines", "(I)V");
+                try
+                {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setMaxLines_I, new JValue(value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMaxLines", "(I)V"), new JValue(value));
+                }
+                finally
+                {
+                }
+            }
         }
 
         public global::Android.Content.Res.ColorStateList TextColors
@@ -320,6 +352,22 @@ namespace Android.Support.Wearable.Views
                 {
                 }
             }
+            [Register("setTypeface", "(Landroid/graphics/Typeface;)V", "GetSetTypeface_Landroid_graphics_Typeface_Handler")]
+            set
+            {
+                if (id_setTypeface_Landroid_graphics_Typeface_ == IntPtr.Zero)
+                    id_setTypeface_Landroid_graphics_Typeface_ = JNIEnv.GetMethodID(class_ref, "setTypeface", "(Landroid/graphics/Typeface;)V");
+                try
+                {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setTypeface_Landroid_graphics_Typeface_, new JValue(value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTypeface", "(Landroid/graphics/Typeface;)V"), new JValue(value));
+                }
+                finally
+                {
+                }
+            }
         }
 
         private static Delegate GetSetLineSpacing_FFHandler()
@@ -339,6 +387,23 @@ namespace Android.Support.Wearable.Views
             __this.SetLineSpacing(add, mult);
         }
 
+        [Register("setLineSpacing", "(FF)V", "GetSetLineSpacing_FFHandler")]
+        public virtual void SetLineSpacing(float add, float mult)
+        {
+            if (id_setLineSpacing_FF == IntPtr.Zero)
+                id_setLineSpacing_FF = JNIEnv.GetMethodID(class_ref, "setLineSpacing", "(FF)V");
+            try
+            {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setLineSpacing_FF, new JValue(add), new JValue(mult));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setLineSpacing", "(FF)V"), new JValue(add), new JValue(mult));
+            }
+            finally
+            {
+            }
+        }
+
         private static Delegate GetSetMaxTextSize_FHandler()
         {
             if (cb_setMaxTextSize_F == null)
@@ -350,6 +415,23 @@ namespace Android.Support.Wearable.Views
         {
             global::Android.Support.Wearable.Views.ActionLabel __this = global::Java.Lang.Object.GetObject<global::Android.Support.Wearable.Views.ActionLabel>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.SetMaxTextSize(sizeValue);
+        }
+
+        [Register("setMaxTextSize", "(F)V", "GetSetMaxTextSize_FHandler")]
+        public virtual void SetMaxTextSize(float sizeValue)
+        {
+            if (id_setMaxTextSize_F == IntPtr.Zero)
+                id_setMaxTextSize_F = JNIEnv.GetMethodID(class_ref, "setMaxTextSize", "(F)V");
+            try
+            {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setMaxTextSize_F, new JValue(sizeValue));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMaxTextSize", "(F)V"), new JValue(sizeValue));
+            }
+            finally
+            {
+            }
         }
 
         private static Delegate GetSetMaxTextSize_IFHandler()
@@ -369,6 +451,23 @@ namespace Android.Support.Wearable.Views
             __this.SetMaxTextSize(unit, sizeValue);
         }
 
+        [Register("setMaxTextSize", "(IF)V", "GetSetMaxTextSize_IFHandler")]
+        public virtual void SetMaxTextSize(int unit, float sizeValue)
+        {
+            if (id_setMaxTextSize_IF == IntPtr.Zero)
+                id_setMaxTextSize_IF = JNIEnv.GetMethodID(class_ref, "setMaxTextSize", "(IF)V");
+            try
+            {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setMaxTextSize_IF, new JValue(unit), new JValue(sizeValue));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMaxTextSize", "(IF)V"), new JValue(unit), new JValue(sizeValue));
+            }
+            finally
+            {
+            }
+        }
+
         private static Delegate GetSetMinTextSize_FHandler()
         {
             if (cb_setMinTextSize_F == null)
@@ -380,6 +479,23 @@ namespace Android.Support.Wearable.Views
         {
             global::Android.Support.Wearable.Views.ActionLabel __this = global::Java.Lang.Object.GetObject<global::Android.Support.Wearable.Views.ActionLabel>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.SetMinTextSize(sizeValue);
+        }
+
+        [Register("setMinTextSize", "(F)V", "GetSetMinTextSize_FHandler")]
+        public virtual void SetMinTextSize(float sizeValue)
+        {
+            if (id_setMinTextSize_F == IntPtr.Zero)
+                id_setMinTextSize_F = JNIEnv.GetMethodID(class_ref, "setMinTextSize", "(F)V");
+            try
+            {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setMinTextSize_F, new JValue(sizeValue));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMinTextSize", "(F)V"), new JValue(sizeValue));
+            }
+            finally
+            {
+            }
         }
 
         private static Delegate GetSetMinTextSize_IFHandler()
@@ -398,6 +514,23 @@ namespace Android.Support.Wearable.Views
             __this.SetMinTextSize(unit, sizeValue);
         }
 
+        [Register("setMinTextSize", "(IF)V", "GetSetMinTextSize_IFHandler")]
+        public virtual void SetMinTextSize(int unit, float sizeValue)
+        {
+            if (id_setMinTextSize_IF == IntPtr.Zero)
+                id_setMinTextSize_IF = JNIEnv.GetMethodID(class_ref, "setMinTextSize", "(IF)V");
+            try
+            {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setMinTextSize_IF, new JValue(unit), new JValue(sizeValue));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMinTextSize", "(IF)V"), new JValue(unit), new JValue(sizeValue));
+            }
+            finally
+            {
+            }
+        }
+
         private static Delegate GetSetText_Ljava_lang_CharSequence_Handler()
         {
             if (cb_setText_Ljava_lang_CharSequence_ == null)
@@ -412,6 +545,23 @@ namespace Android.Support.Wearable.Views
             // ownership.
             global::Java.Lang.ICharSequence text = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence>(native_text, JniHandleOwnership.DoNotTransfer);
             __this.SetText(text);
+        }
+
+        [Register("setText", "(Ljava/lang/CharSequence;)V", "GetSetText_Ljava_lang_CharSequence_Handler")]
+        public virtual void SetText(global::Java.Lang.ICharSequence text)
+        {
+            if (id_setText_Ljava_lang_CharSequence_ == IntPtr.Zero)
+                id_setText_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID(class_ref, "setText", "(Ljava/lang/CharSequence;)V");
+            try
+            {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setText_Ljava_lang_CharSequence_, new JValue(text));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setText", "(Ljava/lang/CharSequence;)V"), new JValue(text));
+            }
+            finally
+            {
+            }
         }
 
         /// <summary>
@@ -446,6 +596,23 @@ namespace Android.Support.Wearable.Views
             __this.SetTextColor(colors);
         }
 
+        [Register("setTextColor", "(Landroid/content/res/ColorStateList;)V", "GetSetTextColor_Landroid_content_res_ColorStateList_Handler")]
+        public virtual void SetTextColor(global::Android.Content.Res.ColorStateList colors)
+        {
+            if (id_setTextColor_Landroid_content_res_ColorStateList_ == IntPtr.Zero)
+                id_setTextColor_Landroid_content_res_ColorStateList_ = JNIEnv.GetMethodID(class_ref, "setTextColor", "(Landroid/content/res/ColorStateList;)V");
+            try
+            {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setTextColor_Landroid_content_res_ColorStateList_, new JValue(colors));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTextColor", "(Landroid/content/res/ColorStateList;)V"), new JValue(colors));
+            }
+            finally
+            {
+            }
+        }
+
         private static Delegate GetSetTextColor_IHandler()
         {
             if (cb_setTextColor_I == null)
@@ -460,6 +627,23 @@ namespace Android.Support.Wearable.Views
         {
             global::Android.Support.Wearable.Views.ActionLabel __this = global::Java.Lang.Object.GetObject<global::Android.Support.Wearable.Views.ActionLabel>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.SetTextColor(color);
+        }
+
+        [Register("setTextColor", "(I)V", "GetSetTextColor_IHandler")]
+        public virtual void SetTextColor(int color)
+        {
+            if (id_setTextColor_I == IntPtr.Zero)
+                id_setTextColor_I = JNIEnv.GetMethodID(class_ref, "setTextColor", "(I)V");
+            try
+            {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setTextColor_I, new JValue(color));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTextColor", "(I)V"), new JValue(color));
+            }
+            finally
+            {
+            }
         }
 
         private static Delegate GetSetTypeface_Landroid_graphics_Typeface_IHandler()
@@ -480,12 +664,149 @@ namespace Android.Support.Wearable.Views
             __this.SetTypeface(tf, style);
         }
 
+        [Register("setTypeface", "(Landroid/graphics/Typeface;I)V", "GetSetTypeface_Landroid_graphics_Typeface_IHandler")]
+        public virtual void SetTypeface(global::Android.Graphics.Typeface tf, int style)
+        {
+            if (id_setTypeface_Landroid_graphics_Typeface_I == IntPtr.Zero)
+                id_setTypeface_Landroid_graphics_Typeface_I = JNIEnv.GetMethodID(class_ref, "setTypeface", "(Landroid/graphics/Typeface;I)V");
+            try
+            {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setTypeface_Landroid_graphics_Typeface_I, new JValue(tf), new JValue(style));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTypeface", "(Landroid/graphics/Typeface;I)V"), new JValue(tf), new JValue(style));
+            }
+            finally
+            {
+            }
+        }
+
         /// <summary>
         /// The runtime uses this constructor to wrap an existing Java ActionLabel. transfer says
         /// whether the wrapper takes over javaReference or only borrows it.
         /// </summary>
         protected ActionLabel(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
+        }
+
+        [Register(".ctor", "(Landroid/content/Context;)V", "")]
+        public ActionLabel(global::Android.Content.Context context)
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            try
+            {
+                if (GetType() != typeof(ActionLabel))
+                {
+                    SetHandle(
+                            JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;)V", new JValue(context)),
+                            JniHandleOwnership.TransferLocalRef);
+                    JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;)V", new JValue(context));
+                    return;
+                }
+
+                if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+                    id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;)V");
+                SetHandle(
+                        JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_, new JValue(context)),
+                        JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue(context));
+            }
+            finally
+            {
+            }
+        }
+
+        [Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+        public ActionLabel(global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            try
+            {
+                if (GetType() != typeof(ActionLabel))
+                {
+                    SetHandle(
+                            JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue(context), new JValue(attrs)),
+                            JniHandleOwnership.TransferLocalRef);
+                    JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue(context), new JValue(attrs));
+                    return;
+                }
+
+                if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+                    id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+                SetHandle(
+                        JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue(context), new JValue(attrs)),
+                        JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue(context), new JValue(attrs));
+            }
+            finally
+            {
+            }
+        }
+
+        [Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+        public ActionLabel(global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            try
+            {
+                if (GetType() != typeof(ActionLabel))
+                {
+                    SetHandle(
+                            JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue(context), new JValue(attrs), new JValue(defStyleAttr)),
+                            JniHandleOwnership.TransferLocalRef);
+                    JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue(context), new JValue(attrs), new JValue(defStyleAttr));
+                    return;
+                }
+
+                if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+                    id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+                SetHandle(
+                        JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue(context), new JValue(attrs), new JValue(defStyleAttr)),
+                        JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue(context), new JValue(attrs), new JValue(defStyleAttr));
+            }
+            finally
+            {
+            }
+        }
+
+        [Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;II)V", "")]
+        public ActionLabel(global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr, int defStyleRes)
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            try
+            {
+                if (GetType() != typeof(ActionLabel))
+                {
+                    SetHandle(
+                            JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;Landroid/util/AttributeSet;II)V", new JValue(context), new JValue(attrs), new JValue(defStyleAttr), new JValue(defStyleRes)),
+                            JniHandleOwnership.TransferLocalRef);
+                    JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;II)V", new JValue(context), new JValue(attrs), new JValue(defStyleAttr), new JValue(defStyleRes));
+                    return;
+                }
+
+                if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_II == IntPtr.Zero)
+                    id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_II = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;II)V");
+                SetHandle(
+                        JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_II, new JValue(context), new JValue(attrs), new JValue(defStyleAttr), new JValue(defStyleRes)),
+                        JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_II, new JValue(context), new JValue(attrs), new JValue(defStyleAttr), new JValue(defStyleRes));
+            }
+            finally
+            {
+            }
         }
 
 #pragma warning disable 0169
