@@ -33,6 +33,84 @@ namespace Android.Support.Wearable.Views {
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 		static IntPtr id_ctor_Landroid_content_Context_;
 
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public CircledImageView (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (CircledImageView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (context));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (context)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (context));
+			} finally {
+			}
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public CircledImageView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (CircledImageView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs));
+			} finally {
+			}
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public CircledImageView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (CircledImageView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyleAttr)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyleAttr));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr));
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// This is the Java class whose implementations the getters call nonvirtually when the
 		/// instance is a managed subclass.
@@ -128,6 +206,18 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setCircleColorStateList", "(Landroid/content/res/ColorStateList;)V", "GetSetCircleColorStateList_Landroid_content_res_ColorStateList_Handler")]
+			set {
+				if (id_setCircleColorStateList_Landroid_content_res_ColorStateList_ == IntPtr.Zero)
+					id_setCircleColorStateList_Landroid_content_res_ColorStateList_ = JNIEnv.GetMethodID (class_ref, "setCircleColorStateList", "(Landroid/content/res/ColorStateList;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCircleColorStateList_Landroid_content_res_ColorStateList_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCircleColorStateList", "(Landroid/content/res/ColorStateList;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getCircleRadius;
@@ -185,6 +275,18 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setCircleRadius", "(F)V", "GetSetCircleRadius_FHandler")]
+			set {
+				if (id_setCircleRadius_F == IntPtr.Zero)
+					id_setCircleRadius_F = JNIEnv.GetMethodID (class_ref, "setCircleRadius", "(F)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCircleRadius_F, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCircleRadius", "(F)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getColorChangeAnimationDuration;
@@ -239,6 +341,18 @@ namespace Android.Support.Wearable.Views {
 						return JNIEnv.CallLongMethod  (Handle, id_getColorChangeAnimationDuration);
 					else
 						return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getColorChangeAnimationDuration", "()J"));
+				} finally {
+				}
+			}
+			[Register ("setColorChangeAnimationDuration", "(J)V", "GetSetColorChangeAnimationDuration_JHandler")]
+			set {
+				if (id_setColorChangeAnimationDuration_J == IntPtr.Zero)
+					id_setColorChangeAnimationDuration_J = JNIEnv.GetMethodID (class_ref, "setColorChangeAnimationDuration", "(J)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setColorChangeAnimationDuration_J, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColorChangeAnimationDuration", "(J)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -347,6 +461,18 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setImageDrawable", "(Landroid/graphics/drawable/Drawable;)V", "GetSetImageDrawable_Landroid_graphics_drawable_Drawable_Handler")]
+			set {
+				if (id_setImageDrawable_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
+					id_setImageDrawable_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "setImageDrawable", "(Landroid/graphics/drawable/Drawable;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setImageDrawable_Landroid_graphics_drawable_Drawable_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageDrawable", "(Landroid/graphics/drawable/Drawable;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getInitialCircleRadius;
@@ -406,6 +532,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCircleBorderColor_I;
+		[Register ("setCircleBorderColor", "(I)V", "GetSetCircleBorderColor_IHandler")]
+		public virtual void SetCircleBorderColor (int circleBorderColor)
+		{
+			if (id_setCircleBorderColor_I == IntPtr.Zero)
+				id_setCircleBorderColor_I = JNIEnv.GetMethodID (class_ref, "setCircleBorderColor", "(I)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCircleBorderColor_I, new JValue (circleBorderColor));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCircleBorderColor", "(I)V"), new JValue (circleBorderColor));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setCircleBorderWidth_F;
 #pragma warning disable 0169
@@ -424,6 +563,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCircleBorderWidth_F;
+		[Register ("setCircleBorderWidth", "(F)V", "GetSetCircleBorderWidth_FHandler")]
+		public virtual void SetCircleBorderWidth (float circleBorderWidth)
+		{
+			if (id_setCircleBorderWidth_F == IntPtr.Zero)
+				id_setCircleBorderWidth_F = JNIEnv.GetMethodID (class_ref, "setCircleBorderWidth", "(F)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCircleBorderWidth_F, new JValue (circleBorderWidth));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCircleBorderWidth", "(F)V"), new JValue (circleBorderWidth));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setCircleColor_I;
 #pragma warning disable 0169
@@ -442,6 +594,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCircleColor_I;
+		[Register ("setCircleColor", "(I)V", "GetSetCircleColor_IHandler")]
+		public virtual void SetCircleColor (int circleColor)
+		{
+			if (id_setCircleColor_I == IntPtr.Zero)
+				id_setCircleColor_I = JNIEnv.GetMethodID (class_ref, "setCircleColor", "(I)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCircleColor_I, new JValue (circleColor));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCircleColor", "(I)V"), new JValue (circleColor));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setCircleHidden_Z;
 #pragma warning disable 0169
@@ -463,6 +628,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCircleHidden_Z;
+		[Register ("setCircleHidden", "(Z)V", "GetSetCircleHidden_ZHandler")]
+		public virtual void SetCircleHidden (bool circleHidden)
+		{
+			if (id_setCircleHidden_Z == IntPtr.Zero)
+				id_setCircleHidden_Z = JNIEnv.GetMethodID (class_ref, "setCircleHidden", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCircleHidden_Z, new JValue (circleHidden));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCircleHidden", "(Z)V"), new JValue (circleHidden));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setCircleRadiusPressed_F;
 #pragma warning disable 0169
@@ -484,6 +662,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCircleRadiusPressed_F;
+		[Register ("setCircleRadiusPressed", "(F)V", "GetSetCircleRadiusPressed_FHandler")]
+		public virtual void SetCircleRadiusPressed (float circleRadiusPressed)
+		{
+			if (id_setCircleRadiusPressed_F == IntPtr.Zero)
+				id_setCircleRadiusPressed_F = JNIEnv.GetMethodID (class_ref, "setCircleRadiusPressed", "(F)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCircleRadiusPressed_F, new JValue (circleRadiusPressed));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCircleRadiusPressed", "(F)V"), new JValue (circleRadiusPressed));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setImageCirclePercentage_F;
 #pragma warning disable 0169
@@ -506,6 +697,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setImageCirclePercentage_F;
+		[Register ("setImageCirclePercentage", "(F)V", "GetSetImageCirclePercentage_FHandler")]
+		public virtual void SetImageCirclePercentage (float percentage)
+		{
+			if (id_setImageCirclePercentage_F == IntPtr.Zero)
+				id_setImageCirclePercentage_F = JNIEnv.GetMethodID (class_ref, "setImageCirclePercentage", "(F)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImageCirclePercentage_F, new JValue (percentage));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageCirclePercentage", "(F)V"), new JValue (percentage));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setImageHorizontalOffcenterPercentage_F;
 #pragma warning disable 0169
@@ -524,6 +728,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setImageHorizontalOffcenterPercentage_F;
+		[Register ("setImageHorizontalOffcenterPercentage", "(F)V", "GetSetImageHorizontalOffcenterPercentage_FHandler")]
+		public virtual void SetImageHorizontalOffcenterPercentage (float percentage)
+		{
+			if (id_setImageHorizontalOffcenterPercentage_F == IntPtr.Zero)
+				id_setImageHorizontalOffcenterPercentage_F = JNIEnv.GetMethodID (class_ref, "setImageHorizontalOffcenterPercentage", "(F)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImageHorizontalOffcenterPercentage_F, new JValue (percentage));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageHorizontalOffcenterPercentage", "(F)V"), new JValue (percentage));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setImageResource_I;
 #pragma warning disable 0169
@@ -545,6 +762,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setImageResource_I;
+		[Register ("setImageResource", "(I)V", "GetSetImageResource_IHandler")]
+		public virtual void SetImageResource (int resId)
+		{
+			if (id_setImageResource_I == IntPtr.Zero)
+				id_setImageResource_I = JNIEnv.GetMethodID (class_ref, "setImageResource", "(I)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImageResource_I, new JValue (resId));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageResource", "(I)V"), new JValue (resId));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setImageTint_I;
 #pragma warning disable 0169
@@ -563,6 +793,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setImageTint_I;
+		[Register ("setImageTint", "(I)V", "GetSetImageTint_IHandler")]
+		public virtual void SetImageTint (int tint)
+		{
+			if (id_setImageTint_I == IntPtr.Zero)
+				id_setImageTint_I = JNIEnv.GetMethodID (class_ref, "setImageTint", "(I)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImageTint_I, new JValue (tint));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageTint", "(I)V"), new JValue (tint));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setProgress_F;
 #pragma warning disable 0169
@@ -584,6 +827,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setProgress_F;
+		[Register ("setProgress", "(F)V", "GetSetProgress_FHandler")]
+		public virtual void SetProgress (float progress)
+		{
+			if (id_setProgress_F == IntPtr.Zero)
+				id_setProgress_F = JNIEnv.GetMethodID (class_ref, "setProgress", "(F)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setProgress_F, new JValue (progress));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setProgress", "(F)V"), new JValue (progress));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setShadowVisibility_F;
 #pragma warning disable 0169
@@ -602,6 +858,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setShadowVisibility_F;
+		[Register ("setShadowVisibility", "(F)V", "GetSetShadowVisibility_FHandler")]
+		public virtual void SetShadowVisibility (float shadowVisibility)
+		{
+			if (id_setShadowVisibility_F == IntPtr.Zero)
+				id_setShadowVisibility_F = JNIEnv.GetMethodID (class_ref, "setShadowVisibility", "(F)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShadowVisibility_F, new JValue (shadowVisibility));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShadowVisibility", "(F)V"), new JValue (shadowVisibility));
+			} finally {
+			}
+		}
 
 		static Delegate cb_showIndeterminateProgress_Z;
 #pragma warning disable 0169
@@ -623,6 +892,19 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_showIndeterminateProgress_Z;
+		[Register ("showIndeterminateProgress", "(Z)V", "GetShowIndeterminateProgress_ZHandler")]
+		public virtual void ShowIndeterminateProgress (bool show)
+		{
+			if (id_showIndeterminateProgress_Z == IntPtr.Zero)
+				id_showIndeterminateProgress_Z = JNIEnv.GetMethodID (class_ref, "showIndeterminateProgress", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showIndeterminateProgress_Z, new JValue (show));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showIndeterminateProgress", "(Z)V"), new JValue (show));
+			} finally {
+			}
+		}
 
 	} /* class CircledImageView */
 }
