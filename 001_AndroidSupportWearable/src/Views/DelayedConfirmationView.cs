@@ -32,6 +32,84 @@ namespace Android.Support.Wearable.Views
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 		static IntPtr id_ctor_Landroid_content_Context_;
 
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public DelayedConfirmationView (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (DelayedConfirmationView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (context));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (context)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (context));
+			} finally {
+			}
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public DelayedConfirmationView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (DelayedConfirmationView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs));
+			} finally {
+			}
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public DelayedConfirmationView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (DelayedConfirmationView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyleAttr)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyleAttr));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr));
+			} finally {
+			}
+		}
+
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector named in the Register attribute on Reset; the runtime asks it for the native
@@ -139,6 +217,48 @@ namespace Android.Support.Wearable.Views
 		static IntPtr id_setListener_Landroid_support_wearable_view_DelayedConfirmationView_DelayedConfirmationListener_;
 		static IntPtr id_setStartTimeMs_J;
 		static IntPtr id_setTotalTimeMs_J;
+		[Register ("setListener", "(Landroid/support/wearable/view/DelayedConfirmationView$DelayedConfirmationListener;)V", "GetSetListener_Landroid_support_wearable_view_DelayedConfirmationView_DelayedConfirmationListener_Handler")]
+		public virtual void SetListener (global::Android.Support.Wearable.Views.DelayedConfirmationView.IDelayedConfirmationListener listener)
+		{
+			if (id_setListener_Landroid_support_wearable_view_DelayedConfirmationView_DelayedConfirmationListener_ == IntPtr.Zero)
+				id_setListener_Landroid_support_wearable_view_DelayedConfirmationView_DelayedConfirmationListener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Landroid/support/wearable/view/DelayedConfirmationView$DelayedConfirmationListener;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setListener_Landroid_support_wearable_view_DelayedConfirmationView_DelayedConfirmationListener_, new JValue (listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListener", "(Landroid/support/wearable/view/DelayedConfirmationView$DelayedConfirmationListener;)V"), new JValue (listener));
+			} finally {
+			}
+		}
+
+		[Register ("setStartTimeMs", "(J)V", "GetSetStartTimeMs_JHandler")]
+		public virtual void SetStartTimeMs (long time)
+		{
+			if (id_setStartTimeMs_J == IntPtr.Zero)
+				id_setStartTimeMs_J = JNIEnv.GetMethodID (class_ref, "setStartTimeMs", "(J)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setStartTimeMs_J, new JValue (time));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStartTimeMs", "(J)V"), new JValue (time));
+			} finally {
+			}
+		}
+
+		[Register ("setTotalTimeMs", "(J)V", "GetSetTotalTimeMs_JHandler")]
+		public virtual void SetTotalTimeMs (long time)
+		{
+			if (id_setTotalTimeMs_J == IntPtr.Zero)
+				id_setTotalTimeMs_J = JNIEnv.GetMethodID (class_ref, "setTotalTimeMs", "(J)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTotalTimeMs_J, new JValue (time));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTotalTimeMs", "(J)V"), new JValue (time));
+			} finally {
+			}
+		}
+
 		static IntPtr id_start;
 		[global::Android.Runtime.Register ("start", "()V", "GetStartHandler")]
 		public virtual  void Start ()
@@ -255,6 +375,13 @@ namespace Android.Support.Wearable.Views
 
 			IntPtr id_onTimerFinished_Landroid_view_View_;
 
+			public void OnTimerFinished (global::Android.Views.View p0)
+			{
+				if (id_onTimerFinished_Landroid_view_View_ == IntPtr.Zero)
+					id_onTimerFinished_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onTimerFinished", "(Landroid/view/View;)V");
+				JNIEnv.CallVoidMethod (base.Handle, id_onTimerFinished_Landroid_view_View_, new JValue (p0));
+			}
+
 			static Delegate cb_onTimerSelected_Landroid_view_View_;
 #pragma warning disable 3002
 			static Delegate GetOnTimerSelected_Landroid_view_View_Handler ()
@@ -273,6 +400,13 @@ namespace Android.Support.Wearable.Views
 #pragma warning restore 3002
 
 			IntPtr id_onTimerSelected_Landroid_view_View_;
+
+			public void OnTimerSelected (global::Android.Views.View p0)
+			{
+				if (id_onTimerSelected_Landroid_view_View_ == IntPtr.Zero)
+					id_onTimerSelected_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onTimerSelected", "(Landroid/view/View;)V");
+				JNIEnv.CallVoidMethod (base.Handle, id_onTimerSelected_Landroid_view_View_, new JValue (p0));
+			}
 		}
 
 		public class TimerFinishedEventArgs : global::System.EventArgs {
