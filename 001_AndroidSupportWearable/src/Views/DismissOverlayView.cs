@@ -29,6 +29,84 @@ namespace Android.Support.Wearable.Views
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 		static IntPtr id_ctor_Landroid_content_Context_;
 
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public DismissOverlayView (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (DismissOverlayView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (context));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (context)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (context));
+			} finally {
+			}
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public DismissOverlayView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (DismissOverlayView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs));
+			} finally {
+			}
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public DismissOverlayView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (DismissOverlayView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyleAttr)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyleAttr));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyleAttr));
+			} finally {
+			}
+		}
+
 		static Delegate cb_setIntroText_I;
 #pragma warning disable 0169
 		static Delegate GetSetIntroText_IHandler ()
@@ -50,6 +128,19 @@ namespace Android.Support.Wearable.Views
 #pragma warning restore 0169
 
 		static IntPtr id_setIntroText_I;
+		[Register ("setIntroText", "(I)V", "GetSetIntroText_IHandler")]
+		public virtual void SetIntroText (int textResId)
+		{
+			if (id_setIntroText_I == IntPtr.Zero)
+				id_setIntroText_I = JNIEnv.GetMethodID (class_ref, "setIntroText", "(I)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIntroText_I, new JValue (textResId));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIntroText", "(I)V"), new JValue (textResId));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setIntroText_Ljava_lang_CharSequence_;
 #pragma warning disable 0169
@@ -69,6 +160,19 @@ namespace Android.Support.Wearable.Views
 #pragma warning restore 0169
 
 		static IntPtr id_setIntroText_Ljava_lang_CharSequence_;
+		[Register ("setIntroText", "(Ljava/lang/CharSequence;)V", "GetSetIntroText_Ljava_lang_CharSequence_Handler")]
+		public virtual void SetIntroText (global::Java.Lang.ICharSequence strValue)
+		{
+			if (id_setIntroText_Ljava_lang_CharSequence_ == IntPtr.Zero)
+				id_setIntroText_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setIntroText", "(Ljava/lang/CharSequence;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIntroText_Ljava_lang_CharSequence_, new JValue (strValue));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIntroText", "(Ljava/lang/CharSequence;)V"), new JValue (strValue));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// A null string is passed to Java as null. Otherwise a temporary Java.Lang.String is
