@@ -57,6 +57,84 @@ namespace Android.Support.Wearable.Views {
 
 		static IntPtr id_ctor_Landroid_content_Context_;
 
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public WearableListView (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (WearableListView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (context));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (context)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (context));
+			} finally {
+			}
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public WearableListView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (WearableListView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs));
+			} finally {
+			}
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public WearableListView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyle)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (WearableListView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyle)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", new JValue (context), new JValue (attrs), new JValue (defStyle));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyle)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, new JValue (context), new JValue (attrs), new JValue (defStyle));
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// The delegate is held in a static field so the garbage collector cannot reclaim it while
 		/// Java may still call through the native entry built from it.
@@ -211,6 +289,18 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			[Register ("setMaximizeSingleItem", "(Z)V", "GetSetMaximizeSingleItem_ZHandler")]
+			set {
+				if (id_setMaximizeSingleItem_Z == IntPtr.Zero)
+					id_setMaximizeSingleItem_Z = JNIEnv.GetMethodID (class_ref, "setMaximizeSingleItem", "(Z)V");
+				try {
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMaximizeSingleItem_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaximizeSingleItem", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_addOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_;
@@ -235,6 +325,20 @@ namespace Android.Support.Wearable.Views {
 			__this.AddOnCentralPositionChangedListener (listener);
 		}
 #pragma warning restore 0169
+
+		[Register ("addOnCentralPositionChangedListener", "(Landroid/support/wearable/view/WearableListView$OnCentralPositionChangedListener;)V", "GetAddOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_Handler")]
+		public virtual unsafe void AddOnCentralPositionChangedListener (global::Android.Support.Wearable.Views.WearableListView.IOnCentralPositionChangedListener listener)
+		{
+			if (id_addOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_ == IntPtr.Zero)
+				id_addOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_ = JNIEnv.GetMethodID (class_ref, "addOnCentralPositionChangedListener", "(Landroid/support/wearable/view/WearableListView$OnCentralPositionChangedListener;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_, new JValue (listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addOnCentralPositionChangedListener", "(Landroid/support/wearable/view/WearableListView$OnCentralPositionChangedListener;)V"), new JValue (listener));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// All subscribers share one implementor, tracked weakly in
@@ -293,6 +397,20 @@ namespace Android.Support.Wearable.Views {
 			__this.AddOnScrollListener (listener);
 		}
 #pragma warning restore 0169
+
+		[Register ("addOnScrollListener", "(Landroid/support/wearable/view/WearableListView$OnScrollListener;)V", "GetAddOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_Handler")]
+		public virtual unsafe void AddOnScrollListener (global::Android.Support.Wearable.Views.WearableListView.IOnScrollListener listener)
+		{
+			if (id_addOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_ == IntPtr.Zero)
+				id_addOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_ = JNIEnv.GetMethodID (class_ref, "addOnScrollListener", "(Landroid/support/wearable/view/WearableListView$OnScrollListener;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_, new JValue (listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addOnScrollListener", "(Landroid/support/wearable/view/WearableListView$OnScrollListener;)V"), new JValue (listener));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Four events share weak_implementor_AddOnScrollListener and therefore one Java listener:
@@ -450,6 +568,20 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		[Register ("animateToInitialPosition", "(Ljava/lang/Runnable;)V", "GetAnimateToInitialPosition_Ljava_lang_Runnable_Handler")]
+		public virtual unsafe void AnimateToInitialPosition (global::Java.Lang.IRunnable endAction)
+		{
+			if (id_animateToInitialPosition_Ljava_lang_Runnable_ == IntPtr.Zero)
+				id_animateToInitialPosition_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "animateToInitialPosition", "(Ljava/lang/Runnable;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_animateToInitialPosition_Ljava_lang_Runnable_, new JValue (endAction));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "animateToInitialPosition", "(Ljava/lang/Runnable;)V"), new JValue (endAction));
+			} finally {
+			}
+		}
+
 		static Delegate cb_removeOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_;
 		static IntPtr id_removeOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_;
 #pragma warning disable 0169
@@ -472,6 +604,20 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		[Register ("removeOnCentralPositionChangedListener", "(Landroid/support/wearable/view/WearableListView$OnCentralPositionChangedListener;)V", "GetRemoveOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_Handler")]
+		public virtual unsafe void RemoveOnCentralPositionChangedListener (global::Android.Support.Wearable.Views.WearableListView.IOnCentralPositionChangedListener listener)
+		{
+			if (id_removeOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_ == IntPtr.Zero)
+				id_removeOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_ = JNIEnv.GetMethodID (class_ref, "removeOnCentralPositionChangedListener", "(Landroid/support/wearable/view/WearableListView$OnCentralPositionChangedListener;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_, new JValue (listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeOnCentralPositionChangedListener", "(Landroid/support/wearable/view/WearableListView$OnCentralPositionChangedListener;)V"), new JValue (listener));
+			} finally {
+			}
+		}
+
 		static Delegate cb_removeOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_;
 		static IntPtr id_removeOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_;
 #pragma warning disable 0169
@@ -492,6 +638,20 @@ namespace Android.Support.Wearable.Views {
 			__this.RemoveOnScrollListener (listener);
 		}
 #pragma warning restore 0169
+
+		[Register ("removeOnScrollListener", "(Landroid/support/wearable/view/WearableListView$OnScrollListener;)V", "GetRemoveOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_Handler")]
+		public virtual unsafe void RemoveOnScrollListener (global::Android.Support.Wearable.Views.WearableListView.IOnScrollListener listener)
+		{
+			if (id_removeOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_ == IntPtr.Zero)
+				id_removeOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_ = JNIEnv.GetMethodID (class_ref, "removeOnScrollListener", "(Landroid/support/wearable/view/WearableListView$OnScrollListener;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_, new JValue (listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeOnScrollListener", "(Landroid/support/wearable/view/WearableListView$OnScrollListener;)V"), new JValue (listener));
+			} finally {
+			}
+		}
 
 		static Delegate cb_resetLayoutManager;
 		static IntPtr id_resetLayoutManager;
@@ -551,6 +711,20 @@ namespace Android.Support.Wearable.Views {
 			__this.SetClickListener (clickListener);
 		}
 #pragma warning restore 0169
+
+		[Register ("setClickListener", "(Landroid/support/wearable/view/WearableListView$ClickListener;)V", "GetSetClickListener_Landroid_support_wearable_view_WearableListView_ClickListener_Handler")]
+		public virtual unsafe void SetClickListener (global::Android.Support.Wearable.Views.WearableListView.IClickListener clickListener)
+		{
+			if (id_setClickListener_Landroid_support_wearable_view_WearableListView_ClickListener_ == IntPtr.Zero)
+				id_setClickListener_Landroid_support_wearable_view_WearableListView_ClickListener_ = JNIEnv.GetMethodID (class_ref, "setClickListener", "(Landroid/support/wearable/view/WearableListView$ClickListener;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setClickListener_Landroid_support_wearable_view_WearableListView_ClickListener_, new JValue (clickListener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClickListener", "(Landroid/support/wearable/view/WearableListView$ClickListener;)V"), new JValue (clickListener));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Click and TopEmptyRegionClick share weak_implementor_SetClickListener. Calling
@@ -627,6 +801,20 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		[Register ("setGreedyTouchMode", "(Z)V", "GetSetGreedyTouchMode_ZHandler")]
+		public virtual unsafe void SetGreedyTouchMode (bool greedy)
+		{
+			if (id_setGreedyTouchMode_Z == IntPtr.Zero)
+				id_setGreedyTouchMode_Z = JNIEnv.GetMethodID (class_ref, "setGreedyTouchMode", "(Z)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setGreedyTouchMode_Z, new JValue (greedy));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGreedyTouchMode", "(Z)V"), new JValue (greedy));
+			} finally {
+			}
+		}
+
 		static Delegate cb_setInitialOffset_I;
 		static IntPtr id_setInitialOffset_I;
 #pragma warning disable 0169
@@ -646,6 +834,20 @@ namespace Android.Support.Wearable.Views {
 			__this.SetInitialOffset (top);
 		}
 #pragma warning restore 0169
+
+		[Register ("setInitialOffset", "(I)V", "GetSetInitialOffset_IHandler")]
+		public virtual unsafe void SetInitialOffset (int top)
+		{
+			if (id_setInitialOffset_I == IntPtr.Zero)
+				id_setInitialOffset_I = JNIEnv.GetMethodID (class_ref, "setInitialOffset", "(I)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setInitialOffset_I, new JValue (top));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInitialOffset", "(I)V"), new JValue (top));
+			} finally {
+			}
+		}
 
 		static Delegate cb_setOverScrollListener_Landroid_support_wearable_view_WearableListView_OnOverScrollListener_;
 		static IntPtr id_setOverScrollListener_Landroid_support_wearable_view_WearableListView_OnOverScrollListener_;
@@ -668,6 +870,20 @@ namespace Android.Support.Wearable.Views {
 			__this.SetOverScrollListener (listener);
 		}
 #pragma warning restore 0169
+
+		[Register ("setOverScrollListener", "(Landroid/support/wearable/view/WearableListView$OnOverScrollListener;)V", "GetSetOverScrollListener_Landroid_support_wearable_view_WearableListView_OnOverScrollListener_Handler")]
+		public virtual unsafe void SetOverScrollListener (global::Android.Support.Wearable.Views.WearableListView.IOnOverScrollListener listener)
+		{
+			if (id_setOverScrollListener_Landroid_support_wearable_view_WearableListView_OnOverScrollListener_ == IntPtr.Zero)
+				id_setOverScrollListener_Landroid_support_wearable_view_WearableListView_OnOverScrollListener_ = JNIEnv.GetMethodID (class_ref, "setOverScrollListener", "(Landroid/support/wearable/view/WearableListView$OnOverScrollListener;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOverScrollListener_Landroid_support_wearable_view_WearableListView_OnOverScrollListener_, new JValue (listener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOverScrollListener", "(Landroid/support/wearable/view/WearableListView$OnOverScrollListener;)V"), new JValue (listener));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Backed by one implementor in weak_implementor_SetOverScrollListener. Removing the last
@@ -719,6 +935,20 @@ namespace Android.Support.Wearable.Views {
 			__this.SmoothScrollToPosition (position, smoothScroller);
 		}
 #pragma warning restore 0169
+
+		[Register ("smoothScrollToPosition", "(ILandroid/support/v7/widget/RecyclerView$SmoothScroller;)V", "GetSmoothScrollToPosition_ILandroid_support_v7_widget_RecyclerView_SmoothScroller_Handler")]
+		public virtual unsafe void SmoothScrollToPosition (int position, global::Android.Support.V7.Widget.RecyclerView.SmoothScroller smoothScroller)
+		{
+			if (id_smoothScrollToPosition_ILandroid_support_v7_widget_RecyclerView_SmoothScroller_ == IntPtr.Zero)
+				id_smoothScrollToPosition_ILandroid_support_v7_widget_RecyclerView_SmoothScroller_ = JNIEnv.GetMethodID (class_ref, "smoothScrollToPosition", "(ILandroid/support/v7/widget/RecyclerView$SmoothScroller;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_smoothScrollToPosition_ILandroid_support_v7_widget_RecyclerView_SmoothScroller_, new JValue (position), new JValue (smoothScroller));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothScrollToPosition", "(ILandroid/support/v7/widget/RecyclerView$SmoothScroller;)V"), new JValue (position), new JValue (smoothScroller));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Weak references, so the view does not by itself keep an implementor alive. If the target
@@ -820,6 +1050,13 @@ namespace Android.Support.Wearable.Views {
 			/// class_ref.
 			/// </summary>
 			IntPtr id_onClick_Landroid_support_wearable_view_WearableListView_ViewHolder_;
+
+			public void OnClick (global::Android.Support.Wearable.Views.WearableListView.ViewHolder p0)
+			{
+				if (id_onClick_Landroid_support_wearable_view_WearableListView_ViewHolder_ == IntPtr.Zero)
+					id_onClick_Landroid_support_wearable_view_WearableListView_ViewHolder_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Landroid/support/wearable/view/WearableListView$ViewHolder;)V");
+				JNIEnv.CallVoidMethod (base.Handle, id_onClick_Landroid_support_wearable_view_WearableListView_ViewHolder_, new JValue (p0));
+			}
 
 			/// <summary>
 			/// Resolved during type initialization, which happens before Validate can run. Validate
@@ -1123,6 +1360,20 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			[Register ("getDefaultSmoothScroller", "(Landroid/support/v7/widget/RecyclerView;)Landroid/support/v7/widget/RecyclerView$SmoothScroller;", "GetGetDefaultSmoothScroller_Landroid_support_v7_widget_RecyclerView_Handler")]
+			public virtual unsafe global::Android.Support.V7.Widget.RecyclerView.SmoothScroller GetDefaultSmoothScroller (global::Android.Support.V7.Widget.RecyclerView p0)
+			{
+				if (id_getDefaultSmoothScroller_Landroid_support_v7_widget_RecyclerView_ == IntPtr.Zero)
+					id_getDefaultSmoothScroller_Landroid_support_v7_widget_RecyclerView_ = JNIEnv.GetMethodID (class_ref, "getDefaultSmoothScroller", "(Landroid/support/v7/widget/RecyclerView;)Landroid/support/v7/widget/RecyclerView$SmoothScroller;");
+				try {
+					if (((object) this).GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.SmoothScroller> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getDefaultSmoothScroller_Landroid_support_v7_widget_RecyclerView_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Widget.RecyclerView.SmoothScroller> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDefaultSmoothScroller", "(Landroid/support/v7/widget/RecyclerView;)Landroid/support/v7/widget/RecyclerView$SmoothScroller;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setCustomSmoothScroller_Landroid_support_v7_widget_RecyclerView_SmoothScroller_;
 			static IntPtr id_setCustomSmoothScroller_Landroid_support_v7_widget_RecyclerView_SmoothScroller_;
 #pragma warning disable 0169
@@ -1144,6 +1395,20 @@ namespace Android.Support.Wearable.Views {
 				__this.SetCustomSmoothScroller (p0);
 			}
 #pragma warning restore 0169
+
+			[Register ("setCustomSmoothScroller", "(Landroid/support/v7/widget/RecyclerView$SmoothScroller;)V", "GetSetCustomSmoothScroller_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Handler")]
+			public virtual unsafe void SetCustomSmoothScroller (global::Android.Support.V7.Widget.RecyclerView.SmoothScroller p0)
+			{
+				if (id_setCustomSmoothScroller_Landroid_support_v7_widget_RecyclerView_SmoothScroller_ == IntPtr.Zero)
+					id_setCustomSmoothScroller_Landroid_support_v7_widget_RecyclerView_SmoothScroller_ = JNIEnv.GetMethodID (class_ref, "setCustomSmoothScroller", "(Landroid/support/v7/widget/RecyclerView$SmoothScroller;)V");
+				try {
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCustomSmoothScroller_Landroid_support_v7_widget_RecyclerView_SmoothScroller_, new JValue (p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomSmoothScroller", "(Landroid/support/v7/widget/RecyclerView$SmoothScroller;)V"), new JValue (p0));
+				} finally {
+				}
+			}
 		}
 
 		[global::Android.Runtime.Register ("android/support/wearable/view/WearableListView$OnCenterProximityListener", DoNotGenerateAcw=true)]
@@ -1226,6 +1491,13 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			public void OnCenterPosition (bool p0)
+			{
+				if (id_onCenterPosition_Z == IntPtr.Zero)
+					id_onCenterPosition_Z = JNIEnv.GetMethodID (class_ref, "onCenterPosition", "(Z)V");
+				JNIEnv.CallVoidMethod (base.Handle, id_onCenterPosition_Z, new JValue (p0));
+			}
+
 			static Delegate cb_onNonCenterPosition_Z;
 			IntPtr id_onNonCenterPosition_Z;
 #pragma warning disable 0169
@@ -1246,6 +1518,13 @@ namespace Android.Support.Wearable.Views {
 				__this.OnNonCenterPosition (p0);
 			}
 #pragma warning restore 0169
+
+			public void OnNonCenterPosition (bool p0)
+			{
+				if (id_onNonCenterPosition_Z == IntPtr.Zero)
+					id_onNonCenterPosition_Z = JNIEnv.GetMethodID (class_ref, "onNonCenterPosition", "(Z)V");
+				JNIEnv.CallVoidMethod (base.Handle, id_onNonCenterPosition_Z, new JValue (p0));
+			}
 
 		}
 		// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.wearable.view']/interface[@name='WearableListView.OnCenterProximityListener']"
@@ -1410,6 +1689,13 @@ namespace Android.Support.Wearable.Views {
 				__this.OnCentralPositionChanged (p0);
 			}
 #pragma warning restore 0169
+
+			public void OnCentralPositionChanged (int p0)
+			{
+				if (id_onCentralPositionChanged_I == IntPtr.Zero)
+					id_onCentralPositionChanged_I = JNIEnv.GetMethodID (class_ref, "onCentralPositionChanged", "(I)V");
+				JNIEnv.CallVoidMethod (base.Handle, id_onCentralPositionChanged_I, new JValue (p0));
+			}
 
 		}
 		// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.wearable.view']/interface[@name='WearableListView.OnCentralPositionChangedListener']"
@@ -1676,6 +1962,13 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			public void OnAbsoluteScrollChange (int p0)
+			{
+				if (id_onAbsoluteScrollChange_I == IntPtr.Zero)
+					id_onAbsoluteScrollChange_I = JNIEnv.GetMethodID (class_ref, "onAbsoluteScrollChange", "(I)V");
+				JNIEnv.CallVoidMethod (base.Handle, id_onAbsoluteScrollChange_I, new JValue (p0));
+			}
+
 			static Delegate cb_onCentralPositionChanged_I;
 			IntPtr id_onCentralPositionChanged_I;
 #pragma warning disable 0169
@@ -1697,6 +1990,13 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			public void OnCentralPositionChanged (int p0)
+			{
+				if (id_onCentralPositionChanged_I == IntPtr.Zero)
+					id_onCentralPositionChanged_I = JNIEnv.GetMethodID (class_ref, "onCentralPositionChanged", "(I)V");
+				JNIEnv.CallVoidMethod (base.Handle, id_onCentralPositionChanged_I, new JValue (p0));
+			}
+
 			static Delegate cb_onScroll_I;
 			IntPtr id_onScroll_I;
 #pragma warning disable 0169
@@ -1717,6 +2017,13 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			public void OnScroll (int p0)
+			{
+				if (id_onScroll_I == IntPtr.Zero)
+					id_onScroll_I = JNIEnv.GetMethodID (class_ref, "onScroll", "(I)V");
+				JNIEnv.CallVoidMethod (base.Handle, id_onScroll_I, new JValue (p0));
+			}
+
 			static Delegate cb_onScrollStateChanged_I;
 			IntPtr id_onScrollStateChanged_I;
 #pragma warning disable 0169
@@ -1736,6 +2043,13 @@ namespace Android.Support.Wearable.Views {
 				__this.OnScrollStateChanged (p0);
 			}
 #pragma warning restore 0169
+
+			public void OnScrollStateChanged (int p0)
+			{
+				if (id_onScrollStateChanged_I == IntPtr.Zero)
+					id_onScrollStateChanged_I = JNIEnv.GetMethodID (class_ref, "onScrollStateChanged", "(I)V");
+				JNIEnv.CallVoidMethod (base.Handle, id_onScrollStateChanged_I, new JValue (p0));
+			}
 
 		}
 		// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.wearable.view']/interface[@name='WearableListView.OnScrollListener']"
@@ -1928,6 +2242,32 @@ namespace Android.Support.Wearable.Views {
 
 			static IntPtr id_ctor_Landroid_support_wearable_view_WearableListView_;
 
+			[Register (".ctor", "(Landroid/support/wearable/view/WearableListView;)V", "")]
+			public SetScrollVerticallyProperty (global::Android.Support.Wearable.Views.WearableListView __self)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (SetScrollVerticallyProperty)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/wearable/view/WearableListView;)V", new JValue (__self)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/wearable/view/WearableListView;)V", new JValue (__self));
+						return;
+					}
+
+					if (id_ctor_Landroid_support_wearable_view_WearableListView_ == IntPtr.Zero)
+						id_ctor_Landroid_support_wearable_view_WearableListView_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/wearable/view/WearableListView;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_wearable_view_WearableListView_, new JValue (__self)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_wearable_view_WearableListView_, new JValue (__self));
+				} finally {
+				}
+			}
+
 			static Delegate cb_get_Landroid_support_wearable_view_WearableListView_;
 			static IntPtr id_get_Landroid_support_wearable_view_WearableListView_;
 #pragma warning disable 0169
@@ -1950,6 +2290,20 @@ namespace Android.Support.Wearable.Views {
 				return __ret;
 			}
 #pragma warning restore 0169
+
+			[Register ("get", "(Landroid/support/wearable/view/WearableListView;)Ljava/lang/Integer;", "GetGet_Landroid_support_wearable_view_WearableListView_Handler")]
+			public virtual unsafe global::Java.Lang.Integer Get (global::Android.Support.Wearable.Views.WearableListView p0)
+			{
+				if (id_get_Landroid_support_wearable_view_WearableListView_ == IntPtr.Zero)
+					id_get_Landroid_support_wearable_view_WearableListView_ = JNIEnv.GetMethodID (class_ref, "get", "(Landroid/support/wearable/view/WearableListView;)Ljava/lang/Integer;");
+				try {
+					if (((object) this).GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_get_Landroid_support_wearable_view_WearableListView_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Landroid/support/wearable/view/WearableListView;)Ljava/lang/Integer;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 
 			static Delegate cb_get_Ljava_lang_Object_;
 			static IntPtr id_get_Ljava_lang_Object_;
@@ -1975,6 +2329,20 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			[Register ("get", "(Ljava/lang/Object;)Ljava/lang/Object;", "GetGet_Ljava_lang_Object_Handler")]
+			public override unsafe global::Java.Lang.Object Get (global::Java.Lang.Object p0)
+			{
+				if (id_get_Ljava_lang_Object_ == IntPtr.Zero)
+					id_get_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/Object;)Ljava/lang/Object;");
+				try {
+					if (((object) this).GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_get_Ljava_lang_Object_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Ljava/lang/Object;)Ljava/lang/Object;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_set_Landroid_support_wearable_view_WearableListView_Ljava_lang_Integer_;
 			static IntPtr id_set_Landroid_support_wearable_view_WearableListView_Ljava_lang_Integer_;
 #pragma warning disable 0169
@@ -1997,6 +2365,20 @@ namespace Android.Support.Wearable.Views {
 				__this.Set (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("set", "(Landroid/support/wearable/view/WearableListView;Ljava/lang/Integer;)V", "GetSet_Landroid_support_wearable_view_WearableListView_Ljava_lang_Integer_Handler")]
+			public virtual unsafe void Set (global::Android.Support.Wearable.Views.WearableListView p0, global::Java.Lang.Integer p1)
+			{
+				if (id_set_Landroid_support_wearable_view_WearableListView_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_set_Landroid_support_wearable_view_WearableListView_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "set", "(Landroid/support/wearable/view/WearableListView;Ljava/lang/Integer;)V");
+				try {
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_set_Landroid_support_wearable_view_WearableListView_Ljava_lang_Integer_, new JValue (p0), new JValue (p1));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set", "(Landroid/support/wearable/view/WearableListView;Ljava/lang/Integer;)V"), new JValue (p0), new JValue (p1));
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.SmoothScroller']"
@@ -2031,6 +2413,32 @@ namespace Android.Support.Wearable.Views {
 			}
 
 			static IntPtr id_ctor_Landroid_content_Context_Landroid_support_wearable_view_WearableListView_LayoutManager_;
+
+			[Register (".ctor", "(Landroid/content/Context;Landroid/support/wearable/view/WearableListView$LayoutManager;)V", "")]
+			public SmoothScroller (global::Android.Content.Context context, global::Android.Support.Wearable.Views.WearableListView.LayoutManager layoutManager)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (SmoothScroller)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/support/wearable/view/WearableListView$LayoutManager;)V", new JValue (context), new JValue (layoutManager)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/support/wearable/view/WearableListView$LayoutManager;)V", new JValue (context), new JValue (layoutManager));
+						return;
+					}
+
+					if (id_ctor_Landroid_content_Context_Landroid_support_wearable_view_WearableListView_LayoutManager_ == IntPtr.Zero)
+						id_ctor_Landroid_content_Context_Landroid_support_wearable_view_WearableListView_LayoutManager_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/support/wearable/view/WearableListView$LayoutManager;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_support_wearable_view_WearableListView_LayoutManager_, new JValue (context), new JValue (layoutManager)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_support_wearable_view_WearableListView_LayoutManager_, new JValue (context), new JValue (layoutManager));
+				} finally {
+				}
+			}
 
 			static Delegate cb_computeScrollVectorForPosition_I;
 			static IntPtr id_computeScrollVectorForPosition_I;
@@ -2088,6 +2496,32 @@ namespace Android.Support.Wearable.Views {
 
 			static IntPtr id_ctor_Landroid_view_View_;
 
+			[Register (".ctor", "(Landroid/view/View;)V", "")]
+			public ViewHolder (global::Android.Views.View itemView)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (ViewHolder)) {
+						SetHandle (
+								JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/View;)V", new JValue (itemView)),
+								JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/View;)V", new JValue (itemView));
+						return;
+					}
+
+					if (id_ctor_Landroid_view_View_ == IntPtr.Zero)
+						id_ctor_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/View;)V");
+					SetHandle (
+							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_View_, new JValue (itemView)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_View_, new JValue (itemView));
+				} finally {
+				}
+			}
+
 			static Delegate cb_onCenterProximity_ZZ;
 			static IntPtr id_onCenterProximity_ZZ;
 #pragma warning disable 0169
@@ -2108,6 +2542,20 @@ namespace Android.Support.Wearable.Views {
 				__this.OnCenterProximity (isCentralItem, animate);
 			}
 #pragma warning restore 0169
+
+			[Register ("onCenterProximity", "(ZZ)V", "GetOnCenterProximity_ZZHandler")]
+			protected virtual unsafe void OnCenterProximity (bool isCentralItem, bool animate)
+			{
+				if (id_onCenterProximity_ZZ == IntPtr.Zero)
+					id_onCenterProximity_ZZ = JNIEnv.GetMethodID (class_ref, "onCenterProximity", "(ZZ)V");
+				try {
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onCenterProximity_ZZ, new JValue (isCentralItem), new JValue (animate));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCenterProximity", "(ZZ)V"), new JValue (isCentralItem), new JValue (animate));
+				} finally {
+				}
+			}
 		}
 	}
 }
