@@ -407,6 +407,20 @@ namespace Android.Support.Wearable.Views {
 		}
 
 		static IntPtr id_handleMessage_Landroid_os_Message_;
+		[global::Android.Runtime.Register ("handleMessage", "(Landroid/os/Message;)Z", "GetHandleMessage_Landroid_os_Message_Handler")]
+		public virtual bool HandleMessage (global::Android.OS.Message msg)
+		{
+			if (id_handleMessage_Landroid_os_Message_ == IntPtr.Zero)
+				id_handleMessage_Landroid_os_Message_ = JNIEnv.GetMethodID (class_ref, "handleMessage", "(Landroid/os/Message;)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_handleMessage_Landroid_os_Message_, new JValue (msg));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleMessage", "(Landroid/os/Message;)Z"), new JValue (msg));
+			} finally {
+			}
+		}
+
 		static Delegate cb_handleMessage_Landroid_os_Message_;
 #pragma warning disable 0169
 		/// <summary>
@@ -431,6 +445,20 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_onApplyWindowInsets_Landroid_view_View_Landroid_view_WindowInsets_;
+		[global::Android.Runtime.Register ("onApplyWindowInsets", "(Landroid/view/View;Landroid/view/WindowInsets;)Landroid/view/WindowInsets;", "GetOnApplyWindowInsets_Landroid_view_View_Landroid_view_WindowInsets_Handler")]
+		public virtual global::Android.Views.WindowInsets OnApplyWindowInsets (global::Android.Views.View v, global::Android.Views.WindowInsets insets)
+		{
+			if (id_onApplyWindowInsets_Landroid_view_View_Landroid_view_WindowInsets_ == IntPtr.Zero)
+				id_onApplyWindowInsets_Landroid_view_View_Landroid_view_WindowInsets_ = JNIEnv.GetMethodID (class_ref, "onApplyWindowInsets", "(Landroid/view/View;Landroid/view/WindowInsets;)Landroid/view/WindowInsets;");
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.WindowInsets> (JNIEnv.CallObjectMethod (Handle, id_onApplyWindowInsets_Landroid_view_View_Landroid_view_WindowInsets_, new JValue (v), new JValue (insets)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.WindowInsets> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onApplyWindowInsets", "(Landroid/view/View;Landroid/view/WindowInsets;)Landroid/view/WindowInsets;"), new JValue (v), new JValue (insets)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_onApplyWindowInsets_Landroid_view_View_Landroid_view_WindowInsets_;
 #pragma warning disable 0169
 		static Delegate GetOnApplyWindowInsets_Landroid_view_View_Landroid_view_WindowInsets_Handler ()
@@ -456,6 +484,20 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_onClick_Landroid_view_View_;
+		[global::Android.Runtime.Register ("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
+		public virtual void OnClick (global::Android.Views.View v)
+		{
+			if (id_onClick_Landroid_view_View_ == IntPtr.Zero)
+				id_onClick_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Landroid/view/View;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onClick_Landroid_view_View_, new JValue (v));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClick", "(Landroid/view/View;)V"), new JValue (v));
+			} finally {
+			}
+		}
+
 		static Delegate cb_onClick_Landroid_view_View_;
 #pragma warning disable 0169
 		static Delegate GetOnClick_Landroid_view_View_Handler ()
@@ -476,6 +518,20 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_onLayoutChange_Landroid_view_View_IIIIIIII;
+		[global::Android.Runtime.Register ("onLayoutChange", "(Landroid/view/View;IIIIIIII)V", "GetOnLayoutChange_Landroid_view_View_IIIIIIIIHandler")]
+		public virtual void OnLayoutChange (global::Android.Views.View v, int left, int top, int right, int bottom, int oldLeft, int oldTop, int oldRight, int oldBottom)
+		{
+			if (id_onLayoutChange_Landroid_view_View_IIIIIIII == IntPtr.Zero)
+				id_onLayoutChange_Landroid_view_View_IIIIIIII = JNIEnv.GetMethodID (class_ref, "onLayoutChange", "(Landroid/view/View;IIIIIIII)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onLayoutChange_Landroid_view_View_IIIIIIII, new JValue (v), new JValue (left), new JValue (top), new JValue (right), new JValue (bottom), new JValue (oldLeft), new JValue (oldTop), new JValue (oldRight), new JValue (oldBottom));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayoutChange", "(Landroid/view/View;IIIIIIII)V"), new JValue (v), new JValue (left), new JValue (top), new JValue (right), new JValue (bottom), new JValue (oldLeft), new JValue (oldTop), new JValue (oldRight), new JValue (oldBottom));
+			} finally {
+			}
+		}
+
 		static Delegate cb_onLayoutChange_Landroid_view_View_IIIIIIII;
 #pragma warning disable 0169
 		static Delegate GetOnLayoutChange_Landroid_view_View_IIIIIIIIHandler ()
@@ -597,6 +653,20 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_onScroll_F;
+		[global::Android.Runtime.Register ("onScroll", "(F)V", "GetOnScroll_FHandler")]
+		public virtual void OnScroll (float deltaY)
+		{
+			if (id_onScroll_F == IntPtr.Zero)
+				id_onScroll_F = JNIEnv.GetMethodID (class_ref, "onScroll", "(F)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onScroll_F, new JValue (deltaY));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onScroll", "(F)V"), new JValue (deltaY));
+			} finally {
+			}
+		}
+
 		static Delegate cb_onScroll_F;
 #pragma warning disable 0169
 		static Delegate GetOnScroll_FHandler ()
