@@ -1,0 +1,15 @@
+// Stand-in for Android's android.widget.ScrollView: only the base that 001's ObservableScrollView
+// binding derives from (the wrapping constructor).
+using System;
+using Android.Runtime;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/ScrollView", DoNotGenerateAcw = true)]
+	public partial class ScrollView : FrameLayout
+	{
+		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
