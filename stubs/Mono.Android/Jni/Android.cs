@@ -6,7 +6,6 @@ using Android.Runtime;
 namespace Android.Util {
 
 	public partial interface IAttributeSet : IJavaObject {
-		int GetAttributeResourceValue (string namespace_, string attribute, int defaultValue);
 	}
 
 	public abstract partial class Property : Java.Lang.Object {

@@ -26,8 +26,6 @@ namespace Android.Runtime {
 		static readonly Dictionary<IntPtr, string> classNames = new Dictionary<IntPtr, string> ();
 		static readonly List<(string Class, string Name, string Signature)> members = new List<(string, string, string)> ();
 
-		[ThreadStatic] static IntPtr lastCtor;
-
 		/// <summary>
 		/// Picks the Java class a constructor makes: the class the managed type (or its nearest
 		/// bound base) registers.
@@ -101,29 +99,23 @@ namespace Android.Runtime {
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters) => NewJavaObject (jniClassName);
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) => NewJavaObject (classNames [jclass]);
 
-		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters)
-		{
-			fixed (JValue* args = constructorParameters)
-				JavaSide.Construct (instance, Decode (jniCtorSignature, args));
-		}
-
-		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters)
-			=> FinishCreateInstance (instance, Member (constructorId).Signature, constructorParameters);
+		// The stand-in's Java constructors keep nothing: an object's state is what its setters
+		// are given.
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters) {}
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) {}
 
 		/// <summary>
-		/// Makes the Java object the dispatcher picks for the type. The constructor id is the
-		/// class's "&lt;init&gt;"; the object is remembered for FinishCtor on this thread.
+		/// Makes the Java object of the class the dispatcher picks for the type; the constructor
+		/// id is the class's "&lt;init&gt;".
 		/// </summary>
 		public static global::Java.Interop.JniObjectReference StartCtor (Type type, Func<Type, IntPtr, IntPtr> dispatch, IntPtr jclass, ref IntPtr constructorId)
 		{
 			if (constructorId == IntPtr.Zero)
 				constructorId = GetMethodID (jclass, "<init>", null);
-			lastCtor = NewJavaObject (classNames [dispatch (type, jclass)]);
-			return new global::Java.Interop.JniObjectReference (lastCtor);
+			return new global::Java.Interop.JniObjectReference (NewJavaObject (classNames [dispatch (type, jclass)]));
 		}
 
-		public static void FinishCtor (Type type, Func<Type, IntPtr, IntPtr> dispatch, IntPtr constructorId, JValue* constructorParameters)
-			=> JavaSide.Construct (lastCtor, Decode (Member (constructorId).Signature, constructorParameters));
+		public static void FinishCtor (Type type, Func<Type, IntPtr, IntPtr> dispatch, IntPtr constructorId, JValue* constructorParameters) {}
 
 		internal static IntPtr NewString (string value) => NewJavaObject ("java/lang/String");
 

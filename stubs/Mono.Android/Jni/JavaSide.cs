@@ -8,7 +8,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Android.OS;
-using Android.Util;
 using Android.Views;
 
 namespace Android.Runtime {
@@ -16,20 +15,6 @@ namespace Android.Runtime {
 	static class JavaSide {
 
 		const string WatchViewStub = "android/support/wearable/view/WatchViewStub";
-		const string AppNamespace = "http://schemas.android.com/apk/res-auto";
-
-		/// <summary>
-		/// The Java constructor. WatchViewStub(Context, AttributeSet) reads its rect and round
-		/// layouts from the attributes it is inflated with.
-		/// </summary>
-		internal static void Construct (IntPtr instance, object [] args)
-		{
-			if (JNIEnv.ClassOf (instance) != WatchViewStub || args.Length < 2
-					|| !(global::Java.Lang.Object.PeekObject ((IntPtr) args [1]) is IAttributeSet attrs))
-				return;
-			JNIEnv.SetValue (instance, "RectLayout", attrs.GetAttributeResourceValue (AppNamespace, "rectLayout", 0));
-			JNIEnv.SetValue (instance, "RoundLayout", attrs.GetAttributeResourceValue (AppNamespace, "roundLayout", 0));
-		}
 
 		/// <summary>
 		/// A Java method call: setX keeps its value (and returns the object, as a builder does),
@@ -51,8 +36,8 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>
-		/// The stub's first layout pass inflates its rectLayout into it and then tells the
-		/// listener set at that time.
+		/// The stub's first layout pass inflates its rectLayout (as set, or as its layout XML
+		/// gives it) into it and then tells the listener set at that time.
 		/// </summary>
 		static void PostLayoutPass (IntPtr stub)
 		{
@@ -61,7 +46,9 @@ namespace Android.Runtime {
 					return;
 				JNIEnv.SetValue (stub, "<inflated>", true);
 				var view = (ViewGroup) global::Java.Lang.Object.PeekObject (stub);
-				LayoutInflater.From (view.Context).Inflate ((int) JNIEnv.GetValue (stub, "RectLayout"), view, true);
+				var layout = JNIEnv.GetValue (stub, "RectLayout") as int?
+					?? LayoutInflation.ResolveReference (view.Context, view.GetXmlAttribute ("app:rectLayout"));
+				LayoutInflater.From (view.Context).Inflate (layout, view, true);
 				if (JNIEnv.GetValue (stub, "OnLayoutInflatedListener") is IntPtr listener && listener != IntPtr.Zero)
 					CallBack (listener, WatchViewStub + "$OnLayoutInflatedListener", "onLayoutInflated", stub);
 			});
@@ -78,8 +65,9 @@ namespace Android.Runtime {
 				.First (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name == javaInterface);
 			var connector = iface.GetMethods ().Select (m => m.GetCustomAttribute<RegisterAttribute> (false))
 				.First (r => r?.Name == method).Connector.Split (':');
-			var handler = (Delegate) Type.GetType (connector [1].Replace ('/', '+'), true)
-				.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+			var type = connector [1].Split (',');
+			var handler = (Delegate) AppDomain.CurrentDomain.GetAssemblies ().First (a => a.GetName ().Name == type [1].Trim ())
+				.GetType (type [0].Replace ('/', '+'), true).GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 				.Invoke (null, null);
 			handler.DynamicInvoke (new object [] { IntPtr.Zero, listener }.Concat (args).ToArray ());
 		}
