@@ -22,7 +22,6 @@ namespace Android.OS {
 	[Flags]
 	public enum ParcelableWriteFlags {
 		None = 0,
-		ReturnValue = 1,
 	}
 
 	public partial interface IParcelable : IJavaObject {

@@ -40,7 +40,6 @@ namespace Android.Support.V7.Widget {
 namespace Google.Android.Wearable.Compat {
 
 	public partial class WearableActivityController : Java.Lang.Object {
-		protected WearableActivityController (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public abstract partial class AmbientCallback : Java.Lang.Object {
 			protected AmbientCallback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
