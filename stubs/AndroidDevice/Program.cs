@@ -2,9 +2,11 @@
 // starts its launcher activity on the Android stand-in (stubs/Mono.Android) and is then used from
 // standard input, one command a line, as a person would use the device.
 using System;
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.IO;
 using System.Runtime.Loader;
+using System.Threading;
 using Android;
 
 static class Program
@@ -49,6 +51,18 @@ static class Program
 		CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo(language == "ru" ? "ru-RU" : "en-US");
 		Device.Printed += Console.WriteLine;
 
+		// Commands are read on a thread of their own, so the phone runs on while none comes.
+		BlockingCollection<string> input = new BlockingCollection<string>();
+		new Thread(() =>
+		{
+			string read;
+			while ((read = Console.ReadLine()) != null)
+			{
+				input.Add(read);
+			}
+			input.CompleteAdding();
+		}) { IsBackground = true }.Start();
+
 		try
 		{
 			// The app's own libraries are found beside it.
@@ -58,7 +72,7 @@ static class Program
 			Console.WriteLine("started " + app + "; " + Commands);
 
 			string line;
-			while ((line = Console.ReadLine()) != null)
+			while ((line = NextLine(input)) != null)
 			{
 				string[] words = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
 				if (words.Length == 0)
@@ -85,6 +99,24 @@ static class Program
 			Console.WriteLine("crash: " + exception);
 			return 1;
 		}
+	}
+
+	/// <summary>
+	/// The next command line, or null at the end of the input; until it comes, time passes on
+	/// the device as it does on a phone: its sensors read on and what is posted runs.
+	/// </summary>
+	static string NextLine(BlockingCollection<string> input)
+	{
+		string line;
+		while (!input.TryTake(out line))
+		{
+			if (input.IsCompleted)
+			{
+				return null;
+			}
+			Device.Run(TimeSpan.FromMilliseconds(10));
+		}
+		return line;
 	}
 
 	static bool Execute(string[] words)
