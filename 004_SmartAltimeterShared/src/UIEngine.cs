@@ -712,6 +712,7 @@ namespace SmartAltimeter.Shared
                     _labelVyValue.SetText(ConstNotAvailable);
                     _labelAltitudeValue.SetTextColor(_colorBadValue);
                     _labelVyValue.SetTextColor(_colorBadValue);
+                    DisableAltitudeInSettings();
                 }
             }
             else if (MainEngine.TEST_SCREENSHOT || MainEngine.TEST_LAYOUT)

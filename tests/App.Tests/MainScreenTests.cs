@@ -33,6 +33,10 @@ namespace App.Tests
 				var screen = phone.Do("wait 0.5").Screen();
 				Assert.Equal(new[] { "N/A", "N/A" }, new[] { Texts(screen)[0], Texts(screen)[3] });
 				Assert.Contains("color=#FF808080", screen.Find(v => v.Text == "N/A").Line);
+				// Nothing to zero or reset: those buttons are disabled and the altitude stays N/A.
+				var settings = phone.Tap(Find(screen, "SettingsWhite")).Screen();
+				Assert.Contains(" disabled", Find(settings, "Zero altitude").Line);
+				Assert.Equal("N/A", Texts(phone.Tap(Find(settings, "Zero altitude")).Tap(Find(settings, "Cancel")).Screen())[0]);
 				phone.Quit();
 			}
 		}
