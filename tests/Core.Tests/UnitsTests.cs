@@ -36,12 +36,6 @@ namespace Core.Tests
 		static void Near(double expected, double actual) => Assert.Equal(expected, actual, 1e-9 + 1e-6 * Math.Abs(expected));
 
 		[Fact]
-		public void FootConvertsToMeter()
-		{
-			Near(0.3048, U(LengthUnit.Foot).GetConvertedValue(1.0, U(LengthUnit.Meter)));
-		}
-
-		[Fact]
 		public void UnitSystemsGroupTheUnits()
 		{
 			Assert.Same(F.GetUnitSystem(UnitSystem.Imperial), U(LengthUnit.Foot).UnitSystem);

@@ -120,6 +120,7 @@ namespace Android.Support.Wearable.Views
                 {
                 }
             }
+            // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setGravity' and count(parameter)=1 and parameter[1][@type='int']]"
             [Register("setGravity", "(I)V", "GetSetGravity_IHandler")]
             set
             {
@@ -261,6 +262,7 @@ namespace Android.Support.Wearable.Views
                 {
                 }
             }
+            // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setMaxLines' and count(parameter)=1 and parameter[1][@type='int']]"
             [Register("setMaxLines", "(I)V", "GetSetMaxLines_IHandler")]
             set
             {
@@ -352,6 +354,7 @@ namespace Android.Support.Wearable.Views
                 {
                 }
             }
+            // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setTypeface' and count(parameter)=1 and parameter[1][@type='android.graphics.Typeface']]"
             [Register("setTypeface", "(Landroid/graphics/Typeface;)V", "GetSetTypeface_Landroid_graphics_Typeface_Handler")]
             set
             {
@@ -387,6 +390,7 @@ namespace Android.Support.Wearable.Views
             __this.SetLineSpacing(add, mult);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setLineSpacing' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
         [Register("setLineSpacing", "(FF)V", "GetSetLineSpacing_FFHandler")]
         public virtual void SetLineSpacing(float add, float mult)
         {
@@ -417,6 +421,7 @@ namespace Android.Support.Wearable.Views
             __this.SetMaxTextSize(sizeValue);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setMaxTextSize' and count(parameter)=1 and parameter[1][@type='float']]"
         [Register("setMaxTextSize", "(F)V", "GetSetMaxTextSize_FHandler")]
         public virtual void SetMaxTextSize(float sizeValue)
         {
@@ -451,6 +456,7 @@ namespace Android.Support.Wearable.Views
             __this.SetMaxTextSize(unit, sizeValue);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setMaxTextSize' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='float']]"
         [Register("setMaxTextSize", "(IF)V", "GetSetMaxTextSize_IFHandler")]
         public virtual void SetMaxTextSize(int unit, float sizeValue)
         {
@@ -481,6 +487,7 @@ namespace Android.Support.Wearable.Views
             __this.SetMinTextSize(sizeValue);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setMinTextSize' and count(parameter)=1 and parameter[1][@type='float']]"
         [Register("setMinTextSize", "(F)V", "GetSetMinTextSize_FHandler")]
         public virtual void SetMinTextSize(float sizeValue)
         {
@@ -514,6 +521,7 @@ namespace Android.Support.Wearable.Views
             __this.SetMinTextSize(unit, sizeValue);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setMinTextSize' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='float']]"
         [Register("setMinTextSize", "(IF)V", "GetSetMinTextSize_IFHandler")]
         public virtual void SetMinTextSize(int unit, float sizeValue)
         {
@@ -547,6 +555,7 @@ namespace Android.Support.Wearable.Views
             __this.SetText(text);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setText' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
         [Register("setText", "(Ljava/lang/CharSequence;)V", "GetSetText_Ljava_lang_CharSequence_Handler")]
         public virtual void SetText(global::Java.Lang.ICharSequence text)
         {
@@ -596,6 +605,7 @@ namespace Android.Support.Wearable.Views
             __this.SetTextColor(colors);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setTextColor' and count(parameter)=1 and parameter[1][@type='android.content.res.ColorStateList']]"
         [Register("setTextColor", "(Landroid/content/res/ColorStateList;)V", "GetSetTextColor_Landroid_content_res_ColorStateList_Handler")]
         public virtual void SetTextColor(global::Android.Content.Res.ColorStateList colors)
         {
@@ -629,6 +639,7 @@ namespace Android.Support.Wearable.Views
             __this.SetTextColor(color);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setTextColor' and count(parameter)=1 and parameter[1][@type='int']]"
         [Register("setTextColor", "(I)V", "GetSetTextColor_IHandler")]
         public virtual void SetTextColor(int color)
         {
@@ -664,6 +675,7 @@ namespace Android.Support.Wearable.Views
             __this.SetTypeface(tf, style);
         }
 
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/method[@name='setTypeface' and count(parameter)=2 and parameter[1][@type='android.graphics.Typeface'] and parameter[2][@type='int']]"
         [Register("setTypeface", "(Landroid/graphics/Typeface;I)V", "GetSetTypeface_Landroid_graphics_Typeface_IHandler")]
         public virtual void SetTypeface(global::Android.Graphics.Typeface tf, int style)
         {
@@ -689,6 +701,7 @@ namespace Android.Support.Wearable.Views
         {
         }
 
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/constructor[@name='ActionLabel' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
         [Register(".ctor", "(Landroid/content/Context;)V", "")]
         public ActionLabel(global::Android.Content.Context context)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -719,6 +732,7 @@ namespace Android.Support.Wearable.Views
             }
         }
 
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/constructor[@name='ActionLabel' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
         [Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
         public ActionLabel(global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -749,6 +763,7 @@ namespace Android.Support.Wearable.Views
             }
         }
 
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/constructor[@name='ActionLabel' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
         [Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
         public ActionLabel(global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -779,6 +794,7 @@ namespace Android.Support.Wearable.Views
             }
         }
 
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='ActionLabel']/constructor[@name='ActionLabel' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
         [Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;II)V", "")]
         public ActionLabel(global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr, int defStyleRes)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

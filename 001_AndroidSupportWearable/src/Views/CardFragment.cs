@@ -224,6 +224,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setContentPaddingBottom' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setContentPaddingBottom", "(I)V", "GetSetContentPaddingBottom_IHandler")]
 			set {
 				if (id_setContentPaddingBottom_I == IntPtr.Zero)
@@ -290,6 +291,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setContentPaddingLeft' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setContentPaddingLeft", "(I)V", "GetSetContentPaddingLeft_IHandler")]
 			set {
 				if (id_setContentPaddingLeft_I == IntPtr.Zero)
@@ -356,6 +358,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setContentPaddingRight' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setContentPaddingRight", "(I)V", "GetSetContentPaddingRight_IHandler")]
 			set {
 				if (id_setContentPaddingRight_I == IntPtr.Zero)
@@ -422,6 +425,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CardFragment']/method[@name='setContentPaddingTop' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setContentPaddingTop", "(I)V", "GetSetContentPaddingTop_IHandler")]
 			set {
 				if (id_setContentPaddingTop_I == IntPtr.Zero)

@@ -33,6 +33,7 @@ namespace Android.Support.Wearable.Views {
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 		static IntPtr id_ctor_Landroid_content_Context_;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/constructor[@name='CircledImageView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public CircledImageView (global::Android.Content.Context context)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -59,6 +60,7 @@ namespace Android.Support.Wearable.Views {
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/constructor[@name='CircledImageView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		public CircledImageView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -85,6 +87,7 @@ namespace Android.Support.Wearable.Views {
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/constructor[@name='CircledImageView' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
 		public CircledImageView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -206,6 +209,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setCircleColorStateList' and count(parameter)=1 and parameter[1][@type='android.content.res.ColorStateList']]"
 			[Register ("setCircleColorStateList", "(Landroid/content/res/ColorStateList;)V", "GetSetCircleColorStateList_Landroid_content_res_ColorStateList_Handler")]
 			set {
 				if (id_setCircleColorStateList_Landroid_content_res_ColorStateList_ == IntPtr.Zero)
@@ -275,6 +279,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setCircleRadius' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setCircleRadius", "(F)V", "GetSetCircleRadius_FHandler")]
 			set {
 				if (id_setCircleRadius_F == IntPtr.Zero)
@@ -344,6 +349,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setColorChangeAnimationDuration' and count(parameter)=1 and parameter[1][@type='long']]"
 			[Register ("setColorChangeAnimationDuration", "(J)V", "GetSetColorChangeAnimationDuration_JHandler")]
 			set {
 				if (id_setColorChangeAnimationDuration_J == IntPtr.Zero)
@@ -461,6 +467,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setImageDrawable' and count(parameter)=1 and parameter[1][@type='android.graphics.drawable.Drawable']]"
 			[Register ("setImageDrawable", "(Landroid/graphics/drawable/Drawable;)V", "GetSetImageDrawable_Landroid_graphics_drawable_Drawable_Handler")]
 			set {
 				if (id_setImageDrawable_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
@@ -532,6 +539,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCircleBorderColor_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setCircleBorderColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setCircleBorderColor", "(I)V", "GetSetCircleBorderColor_IHandler")]
 		public virtual void SetCircleBorderColor (int circleBorderColor)
 		{
@@ -563,6 +571,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCircleBorderWidth_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setCircleBorderWidth' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("setCircleBorderWidth", "(F)V", "GetSetCircleBorderWidth_FHandler")]
 		public virtual void SetCircleBorderWidth (float circleBorderWidth)
 		{
@@ -594,6 +603,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCircleColor_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setCircleColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setCircleColor", "(I)V", "GetSetCircleColor_IHandler")]
 		public virtual void SetCircleColor (int circleColor)
 		{
@@ -628,6 +638,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCircleHidden_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setCircleHidden' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("setCircleHidden", "(Z)V", "GetSetCircleHidden_ZHandler")]
 		public virtual void SetCircleHidden (bool circleHidden)
 		{
@@ -662,6 +673,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setCircleRadiusPressed_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setCircleRadiusPressed' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("setCircleRadiusPressed", "(F)V", "GetSetCircleRadiusPressed_FHandler")]
 		public virtual void SetCircleRadiusPressed (float circleRadiusPressed)
 		{
@@ -697,6 +709,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setImageCirclePercentage_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setImageCirclePercentage' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("setImageCirclePercentage", "(F)V", "GetSetImageCirclePercentage_FHandler")]
 		public virtual void SetImageCirclePercentage (float percentage)
 		{
@@ -728,6 +741,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setImageHorizontalOffcenterPercentage_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setImageHorizontalOffcenterPercentage' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("setImageHorizontalOffcenterPercentage", "(F)V", "GetSetImageHorizontalOffcenterPercentage_FHandler")]
 		public virtual void SetImageHorizontalOffcenterPercentage (float percentage)
 		{
@@ -762,6 +776,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setImageResource_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setImageResource' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setImageResource", "(I)V", "GetSetImageResource_IHandler")]
 		public virtual void SetImageResource (int resId)
 		{
@@ -793,6 +808,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setImageTint_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setImageTint' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setImageTint", "(I)V", "GetSetImageTint_IHandler")]
 		public virtual void SetImageTint (int tint)
 		{
@@ -827,6 +843,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setProgress_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setProgress' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("setProgress", "(F)V", "GetSetProgress_FHandler")]
 		public virtual void SetProgress (float progress)
 		{
@@ -858,6 +875,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_setShadowVisibility_F;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='setShadowVisibility' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("setShadowVisibility", "(F)V", "GetSetShadowVisibility_FHandler")]
 		public virtual void SetShadowVisibility (float shadowVisibility)
 		{
@@ -892,6 +910,7 @@ namespace Android.Support.Wearable.Views {
 #pragma warning restore 0169
 
 		static IntPtr id_showIndeterminateProgress_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='CircledImageView']/method[@name='showIndeterminateProgress' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("showIndeterminateProgress", "(Z)V", "GetShowIndeterminateProgress_ZHandler")]
 		public virtual void ShowIndeterminateProgress (bool show)
 		{

@@ -32,6 +32,7 @@ namespace Android.Support.Wearable.Views
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 		static IntPtr id_ctor_Landroid_content_Context_;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DelayedConfirmationView']/constructor[@name='DelayedConfirmationView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public DelayedConfirmationView (global::Android.Content.Context context)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -58,6 +59,7 @@ namespace Android.Support.Wearable.Views
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DelayedConfirmationView']/constructor[@name='DelayedConfirmationView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		public DelayedConfirmationView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -84,6 +86,7 @@ namespace Android.Support.Wearable.Views
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DelayedConfirmationView']/constructor[@name='DelayedConfirmationView' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
 		public DelayedConfirmationView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -217,6 +220,7 @@ namespace Android.Support.Wearable.Views
 		static IntPtr id_setListener_Landroid_support_wearable_view_DelayedConfirmationView_DelayedConfirmationListener_;
 		static IntPtr id_setStartTimeMs_J;
 		static IntPtr id_setTotalTimeMs_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DelayedConfirmationView']/method[@name='setListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.DelayedConfirmationView.DelayedConfirmationListener']]"
 		[Register ("setListener", "(Landroid/support/wearable/view/DelayedConfirmationView$DelayedConfirmationListener;)V", "GetSetListener_Landroid_support_wearable_view_DelayedConfirmationView_DelayedConfirmationListener_Handler")]
 		public virtual void SetListener (global::Android.Support.Wearable.Views.DelayedConfirmationView.IDelayedConfirmationListener listener)
 		{
@@ -231,6 +235,7 @@ namespace Android.Support.Wearable.Views
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DelayedConfirmationView']/method[@name='setStartTimeMs' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("setStartTimeMs", "(J)V", "GetSetStartTimeMs_JHandler")]
 		public virtual void SetStartTimeMs (long time)
 		{
@@ -245,6 +250,7 @@ namespace Android.Support.Wearable.Views
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DelayedConfirmationView']/method[@name='setTotalTimeMs' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("setTotalTimeMs", "(J)V", "GetSetTotalTimeMs_JHandler")]
 		public virtual void SetTotalTimeMs (long time)
 		{

@@ -29,6 +29,7 @@ namespace Android.Support.Wearable.Views
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 		static IntPtr id_ctor_Landroid_content_Context_;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DismissOverlayView']/constructor[@name='DismissOverlayView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public DismissOverlayView (global::Android.Content.Context context)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -55,6 +56,7 @@ namespace Android.Support.Wearable.Views
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DismissOverlayView']/constructor[@name='DismissOverlayView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		public DismissOverlayView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -81,6 +83,7 @@ namespace Android.Support.Wearable.Views
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DismissOverlayView']/constructor[@name='DismissOverlayView' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
 		public DismissOverlayView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -128,6 +131,7 @@ namespace Android.Support.Wearable.Views
 #pragma warning restore 0169
 
 		static IntPtr id_setIntroText_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DismissOverlayView']/method[@name='setIntroText' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setIntroText", "(I)V", "GetSetIntroText_IHandler")]
 		public virtual void SetIntroText (int textResId)
 		{
@@ -160,6 +164,7 @@ namespace Android.Support.Wearable.Views
 #pragma warning restore 0169
 
 		static IntPtr id_setIntroText_Ljava_lang_CharSequence_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DismissOverlayView']/method[@name='setIntroText' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
 		[Register ("setIntroText", "(Ljava/lang/CharSequence;)V", "GetSetIntroText_Ljava_lang_CharSequence_Handler")]
 		public virtual void SetIntroText (global::Java.Lang.ICharSequence strValue)
 		{

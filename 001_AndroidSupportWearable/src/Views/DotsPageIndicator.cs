@@ -200,6 +200,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setDotColor", "(I)V", "GetSetDotColor_IHandler")]
 			set {
 				if (id_setDotColor_I == IntPtr.Zero)
@@ -279,6 +280,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotColorSelected' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setDotColorSelected", "(I)V", "GetSetDotColorSelected_IHandler")]
 			set {
 				if (id_setDotColorSelected_I == IntPtr.Zero)
@@ -403,6 +405,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotFadeOutDelay' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setDotFadeOutDelay", "(I)V", "GetSetDotFadeOutDelay_IHandler")]
 			set {
 				if (id_setDotFadeOutDelay_I == IntPtr.Zero)
@@ -524,6 +527,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotFadeWhenIdle' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setDotFadeWhenIdle", "(Z)V", "GetSetDotFadeWhenIdle_ZHandler")]
 			set {
 				if (id_setDotFadeWhenIdle_Z == IntPtr.Zero)
@@ -688,6 +692,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotShadowColor' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setDotShadowColor", "(I)V", "GetSetDotShadowColor_IHandler")]
 			set {
 				if (id_setDotShadowColor_I == IntPtr.Zero)
@@ -763,6 +768,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotShadowDx' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setDotShadowDx", "(F)V", "GetSetDotShadowDx_FHandler")]
 			set {
 				if (id_setDotShadowDx_F == IntPtr.Zero)
@@ -838,6 +844,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotShadowDy' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setDotShadowDy", "(F)V", "GetSetDotShadowDy_FHandler")]
 			set {
 				if (id_setDotShadowDy_F == IntPtr.Zero)
@@ -913,6 +920,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='DotsPageIndicator']/method[@name='setDotShadowRadius' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setDotShadowRadius", "(F)V", "GetSetDotShadowRadius_FHandler")]
 			set {
 				if (id_setDotShadowRadius_F == IntPtr.Zero)

@@ -57,6 +57,7 @@ namespace Android.Support.Wearable.Views {
 
 		static IntPtr id_ctor_Landroid_content_Context_;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/constructor[@name='WearableListView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
 		public WearableListView (global::Android.Content.Context context)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -83,6 +84,7 @@ namespace Android.Support.Wearable.Views {
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/constructor[@name='WearableListView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
 		public WearableListView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -109,6 +111,7 @@ namespace Android.Support.Wearable.Views {
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/constructor[@name='WearableListView' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
 		public WearableListView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyle)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -289,6 +292,7 @@ namespace Android.Support.Wearable.Views {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='setMaximizeSingleItem' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setMaximizeSingleItem", "(Z)V", "GetSetMaximizeSingleItem_ZHandler")]
 			set {
 				if (id_setMaximizeSingleItem_Z == IntPtr.Zero)
@@ -326,6 +330,7 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='addOnCentralPositionChangedListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.WearableListView.OnCentralPositionChangedListener']]"
 		[Register ("addOnCentralPositionChangedListener", "(Landroid/support/wearable/view/WearableListView$OnCentralPositionChangedListener;)V", "GetAddOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_Handler")]
 		public virtual unsafe void AddOnCentralPositionChangedListener (global::Android.Support.Wearable.Views.WearableListView.IOnCentralPositionChangedListener listener)
 		{
@@ -398,6 +403,7 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='addOnScrollListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.WearableListView.OnScrollListener']]"
 		[Register ("addOnScrollListener", "(Landroid/support/wearable/view/WearableListView$OnScrollListener;)V", "GetAddOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_Handler")]
 		public virtual unsafe void AddOnScrollListener (global::Android.Support.Wearable.Views.WearableListView.IOnScrollListener listener)
 		{
@@ -568,6 +574,7 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='animateToInitialPosition' and count(parameter)=1 and parameter[1][@type='java.lang.Runnable']]"
 		[Register ("animateToInitialPosition", "(Ljava/lang/Runnable;)V", "GetAnimateToInitialPosition_Ljava_lang_Runnable_Handler")]
 		public virtual unsafe void AnimateToInitialPosition (global::Java.Lang.IRunnable endAction)
 		{
@@ -604,6 +611,7 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='removeOnCentralPositionChangedListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.WearableListView.OnCentralPositionChangedListener']]"
 		[Register ("removeOnCentralPositionChangedListener", "(Landroid/support/wearable/view/WearableListView$OnCentralPositionChangedListener;)V", "GetRemoveOnCentralPositionChangedListener_Landroid_support_wearable_view_WearableListView_OnCentralPositionChangedListener_Handler")]
 		public virtual unsafe void RemoveOnCentralPositionChangedListener (global::Android.Support.Wearable.Views.WearableListView.IOnCentralPositionChangedListener listener)
 		{
@@ -639,6 +647,7 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='removeOnScrollListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.WearableListView.OnScrollListener']]"
 		[Register ("removeOnScrollListener", "(Landroid/support/wearable/view/WearableListView$OnScrollListener;)V", "GetRemoveOnScrollListener_Landroid_support_wearable_view_WearableListView_OnScrollListener_Handler")]
 		public virtual unsafe void RemoveOnScrollListener (global::Android.Support.Wearable.Views.WearableListView.IOnScrollListener listener)
 		{
@@ -712,6 +721,7 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='setClickListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.WearableListView.ClickListener']]"
 		[Register ("setClickListener", "(Landroid/support/wearable/view/WearableListView$ClickListener;)V", "GetSetClickListener_Landroid_support_wearable_view_WearableListView_ClickListener_Handler")]
 		public virtual unsafe void SetClickListener (global::Android.Support.Wearable.Views.WearableListView.IClickListener clickListener)
 		{
@@ -801,6 +811,7 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='setGreedyTouchMode' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("setGreedyTouchMode", "(Z)V", "GetSetGreedyTouchMode_ZHandler")]
 		public virtual unsafe void SetGreedyTouchMode (bool greedy)
 		{
@@ -835,6 +846,7 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='setInitialOffset' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setInitialOffset", "(I)V", "GetSetInitialOffset_IHandler")]
 		public virtual unsafe void SetInitialOffset (int top)
 		{
@@ -871,6 +883,7 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='setOverScrollListener' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.WearableListView.OnOverScrollListener']]"
 		[Register ("setOverScrollListener", "(Landroid/support/wearable/view/WearableListView$OnOverScrollListener;)V", "GetSetOverScrollListener_Landroid_support_wearable_view_WearableListView_OnOverScrollListener_Handler")]
 		public virtual unsafe void SetOverScrollListener (global::Android.Support.Wearable.Views.WearableListView.IOnOverScrollListener listener)
 		{
@@ -936,6 +949,7 @@ namespace Android.Support.Wearable.Views {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView']/method[@name='smoothScrollToPosition' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='android.support.v7.widget.RecyclerView.SmoothScroller']]"
 		[Register ("smoothScrollToPosition", "(ILandroid/support/v7/widget/RecyclerView$SmoothScroller;)V", "GetSmoothScrollToPosition_ILandroid_support_v7_widget_RecyclerView_SmoothScroller_Handler")]
 		public virtual unsafe void SmoothScrollToPosition (int position, global::Android.Support.V7.Widget.RecyclerView.SmoothScroller smoothScroller)
 		{
@@ -1360,6 +1374,7 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.LayoutManager']/method[@name='getDefaultSmoothScroller' and count(parameter)=1 and parameter[1][@type='android.support.v7.widget.RecyclerView']]"
 			[Register ("getDefaultSmoothScroller", "(Landroid/support/v7/widget/RecyclerView;)Landroid/support/v7/widget/RecyclerView$SmoothScroller;", "GetGetDefaultSmoothScroller_Landroid_support_v7_widget_RecyclerView_Handler")]
 			public virtual unsafe global::Android.Support.V7.Widget.RecyclerView.SmoothScroller GetDefaultSmoothScroller (global::Android.Support.V7.Widget.RecyclerView p0)
 			{
@@ -1396,6 +1411,7 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.LayoutManager']/method[@name='setCustomSmoothScroller' and count(parameter)=1 and parameter[1][@type='android.support.v7.widget.RecyclerView.SmoothScroller']]"
 			[Register ("setCustomSmoothScroller", "(Landroid/support/v7/widget/RecyclerView$SmoothScroller;)V", "GetSetCustomSmoothScroller_Landroid_support_v7_widget_RecyclerView_SmoothScroller_Handler")]
 			public virtual unsafe void SetCustomSmoothScroller (global::Android.Support.V7.Widget.RecyclerView.SmoothScroller p0)
 			{
@@ -2242,6 +2258,7 @@ namespace Android.Support.Wearable.Views {
 
 			static IntPtr id_ctor_Landroid_support_wearable_view_WearableListView_;
 
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.SetScrollVerticallyProperty']/constructor[@name='WearableListView.SetScrollVerticallyProperty' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.WearableListView']]"
 			[Register (".ctor", "(Landroid/support/wearable/view/WearableListView;)V", "")]
 			public SetScrollVerticallyProperty (global::Android.Support.Wearable.Views.WearableListView __self)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -2291,6 +2308,7 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.SetScrollVerticallyProperty']/method[@name='get' and count(parameter)=1 and parameter[1][@type='android.support.wearable.view.WearableListView']]"
 			[Register ("get", "(Landroid/support/wearable/view/WearableListView;)Ljava/lang/Integer;", "GetGet_Landroid_support_wearable_view_WearableListView_Handler")]
 			public virtual unsafe global::Java.Lang.Integer Get (global::Android.Support.Wearable.Views.WearableListView p0)
 			{
@@ -2329,6 +2347,7 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.SetScrollVerticallyProperty']/method[@name='get' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 			[Register ("get", "(Ljava/lang/Object;)Ljava/lang/Object;", "GetGet_Ljava_lang_Object_Handler")]
 			public override unsafe global::Java.Lang.Object Get (global::Java.Lang.Object p0)
 			{
@@ -2366,6 +2385,7 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.SetScrollVerticallyProperty']/method[@name='set' and count(parameter)=2 and parameter[1][@type='android.support.wearable.view.WearableListView'] and parameter[2][@type='java.lang.Integer']]"
 			[Register ("set", "(Landroid/support/wearable/view/WearableListView;Ljava/lang/Integer;)V", "GetSet_Landroid_support_wearable_view_WearableListView_Ljava_lang_Integer_Handler")]
 			public virtual unsafe void Set (global::Android.Support.Wearable.Views.WearableListView p0, global::Java.Lang.Integer p1)
 			{
@@ -2414,6 +2434,7 @@ namespace Android.Support.Wearable.Views {
 
 			static IntPtr id_ctor_Landroid_content_Context_Landroid_support_wearable_view_WearableListView_LayoutManager_;
 
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.SmoothScroller']/constructor[@name='WearableListView.SmoothScroller' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.support.wearable.view.WearableListView.LayoutManager']]"
 			[Register (".ctor", "(Landroid/content/Context;Landroid/support/wearable/view/WearableListView$LayoutManager;)V", "")]
 			public SmoothScroller (global::Android.Content.Context context, global::Android.Support.Wearable.Views.WearableListView.LayoutManager layoutManager)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -2460,6 +2481,21 @@ namespace Android.Support.Wearable.Views {
 				return JNIEnv.ToLocalJniHandle (__this.ComputeScrollVectorForPosition (p0));
 			}
 #pragma warning restore 0169
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.SmoothScroller']/method[@name='computeScrollVectorForPosition' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("computeScrollVectorForPosition", "(I)Landroid/graphics/PointF;", "GetComputeScrollVectorForPosition_IHandler")]
+			public override unsafe global::Android.Graphics.PointF ComputeScrollVectorForPosition (int p0)
+			{
+				if (id_computeScrollVectorForPosition_I == IntPtr.Zero)
+					id_computeScrollVectorForPosition_I = JNIEnv.GetMethodID (class_ref, "computeScrollVectorForPosition", "(I)Landroid/graphics/PointF;");
+				try {
+					if (((object) this).GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_computeScrollVectorForPosition_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "computeScrollVectorForPosition", "(I)Landroid/graphics/PointF;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.ViewHolder']"
@@ -2496,6 +2532,7 @@ namespace Android.Support.Wearable.Views {
 
 			static IntPtr id_ctor_Landroid_view_View_;
 
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.ViewHolder']/constructor[@name='WearableListView.ViewHolder' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 			[Register (".ctor", "(Landroid/view/View;)V", "")]
 			public ViewHolder (global::Android.Views.View itemView)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -2543,6 +2580,7 @@ namespace Android.Support.Wearable.Views {
 			}
 #pragma warning restore 0169
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.wearable.view']/class[@name='WearableListView.ViewHolder']/method[@name='onCenterProximity' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='boolean']]"
 			[Register ("onCenterProximity", "(ZZ)V", "GetOnCenterProximity_ZZHandler")]
 			protected virtual unsafe void OnCenterProximity (bool isCentralItem, bool animate)
 			{

@@ -30,10 +30,10 @@ namespace Android.Support.V7.Widget {
 		}
 	}
 
-	public partial class LinearSmoothScroller : RecyclerView.SmoothScroller {
+	public abstract partial class LinearSmoothScroller : RecyclerView.SmoothScroller {
 		protected LinearSmoothScroller (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public virtual Android.Graphics.PointF ComputeScrollVectorForPosition (int targetPosition) => null;
+		public abstract Android.Graphics.PointF ComputeScrollVectorForPosition (int targetPosition);
 	}
 }
 

@@ -1,9 +1,7 @@
-namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities
-{
-	/// <summary>
-	/// A scalar mass.
-	/// </summary>
-	public interface IMass : IScalar
-	{
-	}
+namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities {
+    /// <summary>
+    /// A scalar mass.
+    /// </summary>
+    public interface IMass : IScalar {
+    }
 }

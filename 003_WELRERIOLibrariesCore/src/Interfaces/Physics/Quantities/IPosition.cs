@@ -1,9 +1,7 @@
-namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities
-{
-	/// <summary>
-	/// A scalar position.
-	/// </summary>
-	public interface IPosition : IScalar
-	{
-	}
+namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities {
+    /// <summary>
+    /// A scalar position.
+    /// </summary>
+    public interface IPosition : IScalar {
+    }
 }

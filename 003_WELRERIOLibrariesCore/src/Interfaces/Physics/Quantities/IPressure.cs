@@ -1,9 +1,7 @@
-namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities
-{
-	/// <summary>
-	/// A scalar pressure.
-	/// </summary>
-	public interface IPressure : IScalar
-	{
-	}
+namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities {
+    /// <summary>
+    /// A scalar pressure.
+    /// </summary>
+    public interface IPressure : IScalar {
+    }
 }

@@ -1,9 +1,7 @@
-namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities
-{
-	/// <summary>
-	/// A scalar temperature.
-	/// </summary>
-	public interface ITemperature : IScalar
-	{
-	}
+namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities {
+    /// <summary>
+    /// A scalar temperature.
+    /// </summary>
+    public interface ITemperature : IScalar {
+    }
 }

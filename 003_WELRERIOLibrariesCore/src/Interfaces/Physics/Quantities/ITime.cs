@@ -1,9 +1,7 @@
-namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities
-{
-	/// <summary>
-	/// A scalar time.
-	/// </summary>
-	public interface ITime : IScalar
-	{
-	}
+namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities {
+    /// <summary>
+    /// A scalar time.
+    /// </summary>
+    public interface ITime : IScalar {
+    }
 }

@@ -1,9 +1,7 @@
-namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities
-{
-	/// <summary>
-	/// A scalar velocity.
-	/// </summary>
-	public interface IVelocity : IScalar
-	{
-	}
+namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities {
+    /// <summary>
+    /// A scalar velocity.
+    /// </summary>
+    public interface IVelocity : IScalar {
+    }
 }

@@ -1,9 +1,7 @@
-namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities
-{
-	/// <summary>
-	/// A two-component velocity vector.
-	/// </summary>
-	public interface IVelocity2D : IVector2D
-	{
-	}
+namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities {
+    /// <summary>
+    /// A two-component velocity vector.
+    /// </summary>
+    public interface IVelocity2D : IVector2D {
+    }
 }

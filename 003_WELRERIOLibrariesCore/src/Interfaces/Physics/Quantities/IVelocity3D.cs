@@ -1,9 +1,7 @@
-namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities
-{
-	/// <summary>
-	/// A three-component velocity vector.
-	/// </summary>
-	public interface IVelocity3D : IVector3D
-	{
-	}
+namespace WELRERIO.Libraries.Core.Interfaces.Physics.Quantities {
+    /// <summary>
+    /// A three-component velocity vector.
+    /// </summary>
+    public interface IVelocity3D : IVector3D {
+    }
 }
