@@ -11,7 +11,6 @@ namespace Core.Tests
 	/// </summary>
 	public class AirTests
 	{
-		static readonly PhysicsQuantitiesFactory Q = PhysicsQuantitiesFactory.Instance;
 
 		static IPressure Pa(double value) => Q.GetPressure(value, U(PressureUnit.Pascal));
 		static ILength M(double value) => Q.GetLength(value, U(LengthUnit.Meter));

@@ -15,7 +15,6 @@ namespace Core.Tests
 	/// </summary>
 	public class FlightTests
 	{
-		static readonly PhysicsQuantitiesFactory Q = PhysicsQuantitiesFactory.Instance;
 		static readonly IWingsuitEquations2D Equations = FlightEquationsFactory.Instance.GetWingsuitEquations2D();
 		const double Kl = 0.0005, Kd = 0.00025, G = 9.80665;
 

@@ -1,14 +1,12 @@
 using WELRERIO.Libraries.Core.Enumerations.Physics.Units;
 using WELRERIO.Libraries.Core.Factories;
 using Xunit;
+using static Core.Tests.UnitsTests;
 
 namespace Core.Tests
 {
 	public class SlipsTests
 	{
-		static readonly PhysicsUnitsFactory Units = PhysicsUnitsFactory.Instance;
-		static readonly PhysicsQuantitiesFactory Quantities = PhysicsQuantitiesFactory.Instance;
-
 		// y = t*t: the fit at the window centre gives back t*t and a second derivative of 2.
 		[Theory]
 		[InlineData(2, 25)]
@@ -29,17 +27,17 @@ namespace Core.Tests
 		[Fact]
 		public void AirDensityFollowsStandardAtmosphere()
 		{
-			var density = Quantities.GetDensity(0, Units.GetDensityUnit(DensityUnit.KilogramPerCubicMeter));
-			PhysicsEntitiesFactory.Instance.GetAir().GetAltitudeDensity(Quantities.GetLength(5000, Units.GetLengthUnit(LengthUnit.Meter)), density);
+			var density = Q.GetDensity(0, U(DensityUnit.KilogramPerCubicMeter));
+			PhysicsEntitiesFactory.Instance.GetAir().GetAltitudeDensity(Q.GetLength(5000, U(LengthUnit.Meter)), density);
 			Assert.Equal(0.7361, density.Value, 4);
 		}
 
 		[Fact]
 		public void PolarCoefficientFromSustainedVelocityGivesItBack()
 		{
-			var polar = FlightQuantitiesFactory.GetPolarCoefficient(3, 4, Units.GetPolarCoefficientUnit(PolarCoefficientUnit.InvMeterPerSecond2));
-			polar.InitializeFromSustainedVelocity(Quantities.GetVelocity2D(120, 40, Units.GetSpeedUnit(SpeedUnit.KilometerPerHour)));
-			Assert.Same(Units.GetPolarCoefficientUnit(PolarCoefficientUnit.InvKilometerPerHour2), polar.Unit);
+			var polar = FlightQuantitiesFactory.GetPolarCoefficient(3, 4, U(PolarCoefficientUnit.InvMeterPerSecond2));
+			polar.InitializeFromSustainedVelocity(Q.GetVelocity2D(120, 40, U(SpeedUnit.KilometerPerHour)));
+			Assert.Same(U(PolarCoefficientUnit.InvKilometerPerHour2), polar.Unit);
 			Assert.Equal(120, polar.SustainedVelocity.ValueX, 9);
 			Assert.Equal(40, polar.SustainedVelocity.ValueY, 9);
 		}
@@ -47,12 +45,12 @@ namespace Core.Tests
 		[Fact]
 		public void AccelerationsChangeUnitFromSpeedUnit()
 		{
-			var mps2 = Units.GetAccelerationUnit(AccelerationUnit.MeterPerSecondSquared);
-			var kmh = Units.GetSpeedUnit(SpeedUnit.KilometerPerHour);
-			var kmhps = Units.GetAccelerationUnit(AccelerationUnit.KilometerPerHourPerSecond);
-			var a1 = Quantities.GetAcceleration(1, mps2);
-			var a2 = Quantities.GetAcceleration2D(0, 1, mps2);
-			var a3 = Quantities.GetAcceleration3D(0, 0, 1, mps2);
+			var mps2 = U(AccelerationUnit.MeterPerSecondSquared);
+			var kmh = U(SpeedUnit.KilometerPerHour);
+			var kmhps = U(AccelerationUnit.KilometerPerHourPerSecond);
+			var a1 = Q.GetAcceleration(1, mps2);
+			var a2 = Q.GetAcceleration2D(0, 1, mps2);
+			var a3 = Q.GetAcceleration3D(0, 0, 1, mps2);
 			a1.SetUnitFromCorrespondingSpeedUnit(kmh);
 			a2.SetUnitFromCorrespondingSpeedUnit(kmh);
 			a3.SetUnitFromCorrespondingSpeedUnit(kmh);
@@ -67,9 +65,9 @@ namespace Core.Tests
 		[Fact]
 		public void GravityPrintsAndConvertsWithItsUnit()
 		{
-			var gravity = Quantities.GetGravity(Units.GetAccelerationUnit(AccelerationUnit.MeterPerSecondSquared));
+			var gravity = Q.GetGravity(U(AccelerationUnit.MeterPerSecondSquared));
 			Assert.EndsWith("m/s²", gravity.ToString());
-			Assert.Equal(1.0, gravity.GetCopyInUnit(Units.GetAccelerationUnit(AccelerationUnit.FractionOfGravity)).Value, 9);
+			Assert.Equal(1.0, gravity.GetCopyInUnit(U(AccelerationUnit.FractionOfGravity)).Value, 9);
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace Core.Tests
 	public class UnitsTests
 	{
 		static readonly PhysicsUnitsFactory F = PhysicsUnitsFactory.Instance;
-		static readonly PhysicsQuantitiesFactory Q = PhysicsQuantitiesFactory.Instance;
+		internal static readonly PhysicsQuantitiesFactory Q = PhysicsQuantitiesFactory.Instance;
 
 		/// <summary>
 		/// The unit for any value of any of the ten *Unit enums, through its factory getter.
