@@ -104,7 +104,6 @@ namespace Android
 		private static float[] _acceleration;
 		private static DeviceContext _context;
 		private static SharedPreferencesFile _preferences;
-		private static string _preferencesPath;
 
 		static Device()
 		{
@@ -147,16 +146,7 @@ namespace Android
 
 		internal static ISharedPreferences DefaultSharedPreferences
 		{
-			get
-			{
-				string path = Path.Combine(DataFolder, "shared_prefs", "default_preferences.xml");
-				if (_preferences == null || _preferencesPath != path)
-				{
-					_preferences = new SharedPreferencesFile(path);
-					_preferencesPath = path;
-				}
-				return _preferences;
-			}
+			get { return _preferences ?? (_preferences = new SharedPreferencesFile(Path.Combine(DataFolder, "shared_prefs", "default_preferences.xml"))); }
 		}
 		#endregion
 
@@ -194,14 +184,6 @@ namespace Android
 
 		#region UI thread
 		/// <summary>
-		/// The UI thread's SynchronizationContext: what is posted to it runs when the device pumps.
-		/// </summary>
-		public static SynchronizationContext UiContext
-		{
-			get { return _uiContext; }
-		}
-
-		/// <summary>
 		/// Queues the action on the UI thread; safe from any thread.
 		/// </summary>
 		public static void Post(Action action)
@@ -224,7 +206,6 @@ namespace Android
 			long end = Stopwatch.GetTimestamp() + (long)(time.TotalSeconds * Stopwatch.Frequency);
 			SynchronizationContext previous = SynchronizationContext.Current;
 			SynchronizationContext.SetSynchronizationContext(_uiContext);
-			_uiContext.Thread = Thread.CurrentThread;
 			try
 			{
 				while (true)
@@ -282,40 +263,9 @@ namespace Android
 
 		private sealed class UiSynchronizationContext : SynchronizationContext
 		{
-			public Thread Thread { get; set; }
-
 			public override void Post(SendOrPostCallback d, object state)
 			{
 				Device.Post(() => d(state));
-			}
-
-			public override void Send(SendOrPostCallback d, object state)
-			{
-				if (System.Threading.Thread.CurrentThread == Thread)
-				{
-					d(state);
-					return;
-				}
-				using (ManualResetEventSlim done = new ManualResetEventSlim())
-				{
-					Device.Post(() =>
-					{
-						try
-						{
-							d(state);
-						}
-						finally
-						{
-							done.Set();
-						}
-					});
-					done.Wait();
-				}
-			}
-
-			public override SynchronizationContext CreateCopy()
-			{
-				return this;
 			}
 		}
 		#endregion

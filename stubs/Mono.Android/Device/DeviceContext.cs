@@ -17,23 +17,13 @@ namespace Android
 		private readonly LocationManager _locationManager = new LocationManager();
 		private readonly WindowManagerImpl _windowManager = new WindowManagerImpl();
 		private AssetManager _assets;
-		private string _assetsFolder;
 
 		/// <summary>
 		/// The Assets folder of the app folder.
 		/// </summary>
 		public override AssetManager Assets
 		{
-			get
-			{
-				string folder = Path.Combine(Device.AppFolder, "Assets");
-				if (_assets == null || _assetsFolder != folder)
-				{
-					_assets = new AssetManager(folder);
-					_assetsFolder = folder;
-				}
-				return _assets;
-			}
+			get { return _assets ?? (_assets = new AssetManager(Path.Combine(Device.AppFolder, "Assets"))); }
 		}
 
 		public override Resources Resources
@@ -58,7 +48,7 @@ namespace Android
 
 		public override void StartActivity(Intent intent)
 		{
-			Device.Print(intent.Data != null ? "url " + intent.Data : "activity " + intent.Action);
+			Device.Print("url " + intent.Data);
 		}
 	}
 }

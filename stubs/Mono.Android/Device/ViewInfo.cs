@@ -24,8 +24,8 @@ namespace Android
 			if (textView != null)
 			{
 				Text = textView.Text;
-				TextSize = textView.TextSizeSp;
-				TextColor = new Color(textView.CurrentTextColor);
+				TextSize = textView.TextSize;
+				TextColor = textView.TextColor;
 				GravityFlags horizontal = textView.Gravity & (GravityFlags)7;
 				Alignment = horizontal == GravityFlags.CenterHorizontal ? "center" : horizontal == GravityFlags.Right ? "right" : "left";
 				Font = textView.Typeface.AssetPath ?? "default";

@@ -12,8 +12,6 @@ namespace Android.Util {
 		protected Property (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public abstract Java.Lang.Object Get (Java.Lang.Object @object);
-
-		public virtual void Set (Java.Lang.Object @object, Java.Lang.Object value) {}
 	}
 }
 
@@ -21,7 +19,6 @@ namespace Android.OS {
 
 	[Flags]
 	public enum ParcelableWriteFlags {
-		None = 0,
 	}
 
 	public partial interface IParcelable : IJavaObject {
@@ -76,11 +73,9 @@ namespace Android.App {
 namespace Android.Graphics {
 
 	public partial class Canvas : Java.Lang.Object {
-		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	public partial class ColorFilter : Java.Lang.Object {
-		protected ColorFilter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	public sealed partial class Rect : Java.Lang.Object {

@@ -38,10 +38,9 @@ namespace Android.Runtime {
 		{
 			lock (gate) {
 				if (!classes.TryGetValue (classname, out var handle)) {
-					handle = global::Java.Lang.Object.AllocateHandle ();
+					handle = NewJavaObject ("java/lang/Class");
 					classes [classname] = handle;
 					classNames [handle] = classname;
-					objects [handle] = new JavaObject { Class = "java/lang/Class" };
 				}
 				return handle;
 			}
@@ -164,23 +163,11 @@ namespace Android.Runtime {
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallObjectMethod (jclass, jmethod, parms);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => CallObjectMethod (jclass, jmethod, parms);
 
-		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => Field (jclass, jfieldID) is IntPtr handle ? handle : IntPtr.Zero;
-		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => As<int> (Field (jobject, jfieldID));
-		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => As<bool> (Field (jobject, jfieldID));
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => SetField (jobject, jfieldID, (object) val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => SetField (jobject, jfieldID, (object) val);
-
-		static object Field (IntPtr jobject, IntPtr jfieldID)
-		{
-			lock (gate)
-				return JavaOf (jobject).Values.TryGetValue (Member (jfieldID).Name, out var value) ? value : null;
-		}
-
-		static void SetField (IntPtr jobject, IntPtr jfieldID, object value)
-		{
-			lock (gate)
-				JavaOf (jobject).Values [Member (jfieldID).Name] = value;
-		}
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => GetValue (jclass, Member (jfieldID).Name) is IntPtr handle ? handle : IntPtr.Zero;
+		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => As<int> (GetValue (jobject, Member (jfieldID).Name));
+		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => As<bool> (GetValue (jobject, Member (jfieldID).Name));
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => SetValue (jobject, Member (jfieldID).Name, val);
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => SetValue (jobject, Member (jfieldID).Name, val);
 
 		static object Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{

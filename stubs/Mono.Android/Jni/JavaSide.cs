@@ -36,18 +36,17 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>
-		/// The stub's first layout pass inflates its rectLayout (as set, or as its layout XML
-		/// gives it) into it and then tells the listener set at that time.
+		/// The stub's first layout pass inflates its rectLayout (as its layout XML gives it)
+		/// into it and then tells the listener set at that time.
 		/// </summary>
 		static void PostLayoutPass (IntPtr stub)
 		{
-			new Handler (Looper.MainLooper).Post (() => {
+			Android.Device.Post (() => {
 				if (JNIEnv.GetValue (stub, "<inflated>") != null)
 					return;
 				JNIEnv.SetValue (stub, "<inflated>", true);
 				var view = (ViewGroup) global::Java.Lang.Object.PeekObject (stub);
-				var layout = JNIEnv.GetValue (stub, "RectLayout") as int?
-					?? LayoutInflation.ResolveReference (view.Context, view.GetXmlAttribute ("app:rectLayout"));
+				var layout = LayoutInflation.ResolveReference (view.Context, view.GetXmlAttribute ("app:rectLayout"));
 				LayoutInflater.From (view.Context).Inflate (layout, view, true);
 				if (JNIEnv.GetValue (stub, "OnLayoutInflatedListener") is IntPtr listener && listener != IntPtr.Zero)
 					CallBack (listener, WatchViewStub + "$OnLayoutInflatedListener", "onLayoutInflated", stub);

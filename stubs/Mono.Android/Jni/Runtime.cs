@@ -21,7 +21,7 @@ namespace Android.Runtime {
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
 		public JValue (float value) : this () { f = value; }
-		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
+		public JValue (IJavaObject value) : this () { l = JNIEnv.ToLocalJniHandle (value); }
 	}
 
 	public static class JNINativeWrapper {
@@ -30,7 +30,7 @@ namespace Android.Runtime {
 	}
 
 	public static class CharSequence {
-		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : value.Handle;
+		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => JNIEnv.ToLocalJniHandle (value);
 	}
 }
 

@@ -18,11 +18,8 @@ namespace Android.Content
 
 		public Intent(string action, Android.Net.Uri uri)
 		{
-			Action = action;
 			Data = uri;
 		}
-
-		public string Action { get; set; }
 
 		public Android.Net.Uri Data { get; set; }
 
@@ -47,10 +44,6 @@ namespace Android.Content
 	public abstract partial class BroadcastReceiver : Java.Lang.Object
 	{
 		public BroadcastReceiver()
-		{
-		}
-
-		protected BroadcastReceiver(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
 		{
 		}
 

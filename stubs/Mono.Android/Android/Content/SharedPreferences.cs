@@ -30,8 +30,6 @@ namespace Android.Content
 		ISharedPreferencesEditor PutFloat(string key, float value);
 
 		void Apply();
-
-		bool Commit();
 	}
 
 	/// <summary>
@@ -146,12 +144,6 @@ namespace Android.Content
 			public void Apply()
 			{
 				_file.Write(_changes);
-			}
-
-			public bool Commit()
-			{
-				_file.Write(_changes);
-				return true;
 			}
 		}
 	}

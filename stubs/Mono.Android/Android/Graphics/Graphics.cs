@@ -17,34 +17,9 @@ namespace Android.Graphics
 			_argb = argb;
 		}
 
-		public byte A
-		{
-			get { return (byte)(_argb >> 24); }
-		}
-
-		public byte R
-		{
-			get { return (byte)(_argb >> 16); }
-		}
-
-		public byte G
-		{
-			get { return (byte)(_argb >> 8); }
-		}
-
-		public byte B
-		{
-			get { return (byte)_argb; }
-		}
-
 		public static Color Argb(int alpha, int red, int green, int blue)
 		{
 			return new Color((alpha & 0xff) << 24 | (red & 0xff) << 16 | (green & 0xff) << 8 | (blue & 0xff));
-		}
-
-		public int ToArgb()
-		{
-			return _argb;
 		}
 
 		public override string ToString()
@@ -67,10 +42,7 @@ namespace Android.Graphics
 
 	public enum TypefaceStyle
 	{
-		Normal = 0,
-		Bold = 1,
-		Italic = 2,
-		BoldItalic = 3
+		Normal = 0
 	}
 
 	[Register("android/graphics/Typeface", DoNotGenerateAcw = true)]

@@ -99,18 +99,10 @@ namespace Android.Hardware
 
 	public enum SensorDelay
 	{
-		Fastest = 0,
-		Game = 1,
-		Ui = 2,
-		Normal = 3
+		Fastest = 0
 	}
 
 	public enum SensorStatus
 	{
-		NoContact = -1,
-		Unreliable = 0,
-		AccuracyLow = 1,
-		AccuracyMedium = 2,
-		AccuracyHigh = 3
 	}
 }

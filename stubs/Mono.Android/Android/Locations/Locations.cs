@@ -88,8 +88,5 @@ namespace Android.Locations
 
 	public enum Availability
 	{
-		OutOfService = 0,
-		TemporarilyUnavailable = 1,
-		Available = 2
 	}
 }

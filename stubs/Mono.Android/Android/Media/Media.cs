@@ -104,7 +104,6 @@ namespace Android.Media
 
 	public enum ChannelOut
 	{
-		Mono = 4,
 		Stereo = 12
 	}
 
@@ -115,7 +114,6 @@ namespace Android.Media
 
 	public enum AudioTrackMode
 	{
-		Static = 0,
 		Stream = 1
 	}
 }

@@ -13,32 +13,8 @@ namespace Android.OS
 		}
 	}
 
-	[Register("android/os/Looper", DoNotGenerateAcw = true)]
-	public sealed partial class Looper : Java.Lang.Object
-	{
-		private static readonly Looper _mainLooper = new Looper();
-
-		private Looper()
-		{
-		}
-
-		public static Looper MainLooper
-		{
-			get { return _mainLooper; }
-		}
-	}
-
 	[Register("android/os/Handler", DoNotGenerateAcw = true)]
 	public partial class Handler : Java.Lang.Object
 	{
-		public Handler(Looper looper)
-		{
-		}
-
-		public bool Post(Action action)
-		{
-			Android.Device.Post(action);
-			return true;
-		}
 	}
 }

@@ -12,8 +12,7 @@ namespace Android.Runtime
 	public enum JniHandleOwnership
 	{
 		DoNotTransfer = 0,
-		TransferLocalRef = 1,
-		TransferGlobalRef = 2
+		TransferLocalRef = 1
 	}
 
 	/// <summary>

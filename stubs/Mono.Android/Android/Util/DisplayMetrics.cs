@@ -7,13 +7,5 @@ namespace Android.Util
 	public partial class DisplayMetrics : Java.Lang.Object
 	{
 		public float Density { get; set; }
-
-		public int DensityDpi { get; set; }
-
-		public int HeightPixels { get; set; }
-
-		public float ScaledDensity { get; set; }
-
-		public int WidthPixels { get; set; }
 	}
 }

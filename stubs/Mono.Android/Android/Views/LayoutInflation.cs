@@ -22,7 +22,7 @@ namespace Android.Views
 	{
 		private const string AndroidNamespace = "http://schemas.android.com/apk/res/android";
 
-		private static readonly string[] Packages = { "android/widget/", "android/webkit/", "android/app/", "android/view/" };
+		private static readonly string[] Packages = { "android/widget/" };
 
 		/// <summary>
 		/// Inflates the layout resource and adds its root view to the parent.
@@ -68,7 +68,7 @@ namespace Android.Views
 			foreach (XAttribute attribute in element.Attributes().Where(a => !a.IsNamespaceDeclaration))
 			{
 				string prefix = attribute.Name.NamespaceName == AndroidNamespace ? "android:" : attribute.Name.NamespaceName.Length == 0 ? "" : "app:";
-				view.SetXmlAttribute(prefix + attribute.Name.LocalName, attribute.Name.LocalName, attribute.Value);
+				view.SetXmlAttribute(prefix + attribute.Name.LocalName, attribute.Value);
 			}
 			string id = view.GetXmlAttribute("android:id");
 			if (id != null)
@@ -76,11 +76,6 @@ namespace Android.Views
 				view.Id = ResolveReference(context, id);
 			}
 			view.LayoutParameters = new ViewGroup.LayoutParams(Dimension(view.GetXmlAttribute("android:layout_width")), Dimension(view.GetXmlAttribute("android:layout_height")));
-			string background = view.GetXmlAttribute("android:background");
-			if (background != null && background.StartsWith("#"))
-			{
-				view.SetBackgroundColor(new Color((int)uint.Parse((background.Length == 7 ? "FF" : "") + background.Substring(1), NumberStyles.HexNumber)));
-			}
 			foreach (XElement child in element.Elements())
 			{
 				((ViewGroup)view).AddView(Make(context, child));
@@ -126,13 +121,9 @@ namespace Android.Views
 
 		private static IEnumerable<Assembly> BindingAssemblies()
 		{
-			Assembly app = Android.Device.AppAssembly;
-			if (app != null)
+			foreach (AssemblyName reference in Android.Device.AppAssembly.GetReferencedAssemblies())
 			{
-				foreach (AssemblyName reference in app.GetReferencedAssemblies())
-				{
-					Assembly.Load(reference);
-				}
+				Assembly.Load(reference);
 			}
 			return AppDomain.CurrentDomain.GetAssemblies().Where(a => a == typeof(View).Assembly || a.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android"));
 		}
@@ -142,7 +133,7 @@ namespace Android.Views
 		/// </summary>
 		private static IEnumerable<FieldInfo> ResourceFields(Context context, string className)
 		{
-			Assembly app = Android.Device.AppAssembly ?? context.GetType().Assembly;
+			Assembly app = Android.Device.AppAssembly;
 			return app.GetTypes()
 				.Where(t => t.Name == className && t.DeclaringType != null && t.DeclaringType.Name == "Resource")
 				.SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))

@@ -142,10 +142,9 @@ namespace Android.Views
 			return _xmlAttributes.TryGetValue(name, out value) ? value : null;
 		}
 
-		internal void SetXmlAttribute(string qualifiedName, string localName, string value)
+		internal void SetXmlAttribute(string qualifiedName, string value)
 		{
 			_xmlAttributes[qualifiedName] = value;
-			_xmlAttributes[localName] = value;
 		}
 	}
 
@@ -211,7 +210,6 @@ namespace Android.Views
 		[Register("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public partial class LayoutParams : Java.Lang.Object
 		{
-			public const int FillParent = -1;
 			public const int MatchParent = -1;
 			public const int WrapContent = -2;
 
@@ -234,20 +232,17 @@ namespace Android.Views
 	public enum ViewStates
 	{
 		Visible = 0,
-		Invisible = 4,
-		Gone = 8
+		Invisible = 4
 	}
 
 	[Flags]
 	public enum GravityFlags
 	{
-		NoGravity = 0,
 		CenterHorizontal = 1,
 		Left = 3,
 		Right = 5,
 		CenterVertical = 16,
 		Center = 17,
-		Top = 48,
-		Bottom = 80
+		Top = 48
 	}
 }

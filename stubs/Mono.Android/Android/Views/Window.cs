@@ -47,11 +47,7 @@ namespace Android.Views
 
 		public void GetMetrics(DisplayMetrics outMetrics)
 		{
-			outMetrics.WidthPixels = Android.Device.ScreenWidth;
-			outMetrics.HeightPixels = Android.Device.ScreenHeight;
 			outMetrics.Density = Android.Device.Density;
-			outMetrics.DensityDpi = (int)(Android.Device.Density * 160);
-			outMetrics.ScaledDensity = Android.Device.Density * Android.Device.Context.Resources.Configuration.FontScale;
 		}
 
 		public void GetSize(Point outSize)

@@ -44,39 +44,24 @@ namespace Android.Widget
 	[Register("android/widget/TextView", DoNotGenerateAcw = true)]
 	public partial class TextView : View
 	{
-		private float _textSize = 14;
-
 		public TextView(Context context) : base(context)
-		{
-		}
-
-		protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
 		{
 		}
 
 		public string Text { get; set; } = "";
 
 		/// <summary>
-		/// Set in scaled pixels (sp); read back in pixels, as on Android.
+		/// In scaled pixels (sp).
 		/// </summary>
-		public float TextSize
-		{
-			get { return _textSize * Android.Device.Density * Android.Device.Context.Resources.Configuration.FontScale; }
-			set { _textSize = value; }
-		}
-
-		internal float TextSizeSp
-		{
-			get { return _textSize; }
-		}
+		public float TextSize { get; set; } = 14;
 
 		public virtual GravityFlags Gravity { get; set; } = GravityFlags.Top | GravityFlags.Left;
 
-		public int CurrentTextColor { get; private set; } = Color.Argb(255, 0, 0, 0).ToArgb();
+		internal Color TextColor { get; private set; } = Color.Argb(255, 0, 0, 0);
 
 		public virtual void SetTextColor(Color color)
 		{
-			CurrentTextColor = color.ToArgb();
+			TextColor = color;
 		}
 
 		public virtual Typeface Typeface { get; set; } = Typeface.Default;
@@ -109,20 +94,12 @@ namespace Android.Widget
 			SetAllCaps(true);
 			Gravity = GravityFlags.Center;
 		}
-
-		protected Button(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-		{
-		}
 	}
 
 	[Register("android/widget/ImageView", DoNotGenerateAcw = true)]
 	public partial class ImageView : View
 	{
 		public ImageView(Context context) : base(context)
-		{
-		}
-
-		protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
 		{
 		}
 

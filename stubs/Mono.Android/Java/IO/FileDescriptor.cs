@@ -8,10 +8,5 @@ namespace Java.IO
 		/// The asset path, relative to the app's Assets folder.
 		/// </summary>
 		internal string AssetPath { get; set; }
-
-		/// <summary>
-		/// The file on disk.
-		/// </summary>
-		internal string FilePath { get; set; }
 	}
 }

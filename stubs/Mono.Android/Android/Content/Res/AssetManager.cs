@@ -25,7 +25,7 @@ namespace Android.Content.Res
 		public AssetFileDescriptor OpenFd(string fileName)
 		{
 			string path = FullPath(fileName);
-			return new AssetFileDescriptor(new Java.IO.FileDescriptor { AssetPath = fileName, FilePath = path }, new FileInfo(path).Length);
+			return new AssetFileDescriptor(new Java.IO.FileDescriptor { AssetPath = fileName }, new FileInfo(path).Length);
 		}
 
 		private string FullPath(string fileName)
