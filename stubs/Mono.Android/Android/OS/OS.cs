@@ -1,5 +1,4 @@
-// Stand-in for Android's Bundle, Looper and Handler. The main looper is the device's UI thread:
-// Handler.Post queues the action there (see Android.Device).
+// Stand-in for Android's Bundle and Handler.
 using System;
 using Android.Runtime;
 
