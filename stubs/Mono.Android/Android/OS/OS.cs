@@ -1,5 +1,4 @@
 // Stand-in for Android's Bundle and Handler.
-using System;
 using Android.Runtime;
 
 namespace Android.OS
