@@ -153,8 +153,7 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Data.Sensors
     {
       if(_sensorType != SensorType.GPS)
       {
-        // Unregistering is skipped when the sensor now reports unavailable, such as GPS after it
-        // is disabled.
+        // Unregistering is skipped when the sensor reports unavailable.
         if(IsSensorAvailable)
         {
           try
@@ -166,7 +165,7 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Data.Sensors
       }
       else
       {
-        if(IsSensorAvailable)
+        if(LocationManager != null)
         {
           try
           {
