@@ -21,6 +21,7 @@ namespace Android.Tests
 			IAudioPlayer player = Factory.GetSoundFactory().GetAudioPlayer("Sounds/Localized/en/{0}.mp3", "hundred");
 			IAudioPlayer completed = null;
 			player.AddOnSoundCompletionDelegate(p => completed = p);
+			Device.Run(System.TimeSpan.Zero);
 			player.Play();
 			Assert.True(player.IsPlaying);
 

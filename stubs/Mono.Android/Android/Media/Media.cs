@@ -1,7 +1,7 @@
-// Stand-in for Android's MediaPlayer and AudioTrack. A MediaPlayer playing an asset prints
-// "sound <asset path>" on the device and completes at once, its Completion raised on the UI
-// thread; an AudioTrack keeps the PCM written to it (Android.Device.WrittenPcm), taking as long
-// to write as the samples last.
+// Stand-in for Android's MediaPlayer and AudioTrack. A MediaPlayer raises Prepared on the UI
+// thread after PrepareAsync; playing an asset prints "sound <asset path>" on the device and
+// completes at once, its Completion raised on the UI thread; an AudioTrack keeps the PCM
+// written to it (Android.Device.WrittenPcm), taking as long to write as the samples last.
 using System;
 using System.Threading;
 using Android.Runtime;
@@ -20,6 +20,8 @@ namespace Android.Media
 
 		public event EventHandler Completion;
 
+		public event EventHandler Prepared;
+
 		public bool IsPlaying { get; private set; }
 
 		public void SetDataSource(Java.IO.FileDescriptor fd, long offset, long length)
@@ -29,6 +31,7 @@ namespace Android.Media
 
 		public void PrepareAsync()
 		{
+			Android.Device.Post(() => Prepared?.Invoke(this, EventArgs.Empty));
 		}
 
 		/// <summary>

@@ -14,6 +14,8 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Sound
 	{
 		#region Fields
 		private MediaPlayer _osPlayer;
+		private bool _isPrepared;
+		private bool _playWhenPrepared;
 		#endregion
 
 		#region Constructors
@@ -41,6 +43,7 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Sound
 				osAssetFd.Close();
 
 				// Prepare for playing asynchronously
+				_osPlayer.Prepared += OnPrepared;
 				_osPlayer.PrepareAsync();
 			}
 			catch
@@ -86,8 +89,8 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Sound
 			{
 				try
 				{
-					// Each add attaches OnCompletion again, so adding the delegate twice fires the
-					// handler twice on each completion.
+					// OnCompletion is attached at most once; it invokes all subscribers.
+					_osPlayer.Completion -= OnCompletion;
 					_osPlayer.Completion += OnCompletion;
 				}
 				catch
@@ -109,8 +112,11 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Sound
 			{
 				try
 				{
-					// This detaches a single attachment of OnCompletion, matching one earlier add.
-					_osPlayer.Completion -= OnCompletion;
+					// OnCompletion is detached once no subscribers remain.
+					if (_onSoundCompleteDelegate == null)
+					{
+						_osPlayer.Completion -= OnCompletion;
+					}
 				}
 				catch
 				{
@@ -129,6 +135,11 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Sound
 			{
 				try
 				{
+					if (!_isPrepared)
+					{
+						_playWhenPrepared = true;
+						return;
+					}
 					_osPlayer.Start();
 				}
 				catch { }
@@ -145,7 +156,9 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Sound
 			{
 				try
 				{
+					_playWhenPrepared = false;
 					_osPlayer.Stop();
+					_isPrepared = false;
 					// A stopped MediaPlayer must be prepared again before Start works, so Play can
 					// run after Stop.
 					_osPlayer.PrepareAsync();
@@ -182,6 +195,25 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Sound
 		// -----------------------------------------------------------------------------------------------------------------
 		// EVENT HANDLERS
 		// -----------------------------------------------------------------------------------------------------------------
+
+		/// <summary>
+		/// Called when the player has been prepared; starts a play that was asked for meanwhile.
+		/// </summary>
+		/// <param name="sender">Object that invoked the method.</param>
+		/// <param name="sysEventArgs">Native system event arguments.</param>
+		private void OnPrepared(object sender, EventArgs sysEventArgs)
+		{
+			_isPrepared = true;
+			if (_playWhenPrepared)
+			{
+				_playWhenPrepared = false;
+				try
+				{
+					_osPlayer.Start();
+				}
+				catch { }
+			}
+		}
 
 		/// <summary>
 		/// Called when the sound play has been completed.
