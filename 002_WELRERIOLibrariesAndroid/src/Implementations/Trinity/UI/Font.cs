@@ -47,7 +47,7 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.UI
       {
         Implementations.Trinity.UI.Label localLabel = (Implementations.Trinity.UI.Label)label;
 
-        localLabel._label.SetTypeface(_typeface,localLabel._label.Typeface.Style);
+        localLabel._label.SetTypeface(_typeface,localLabel._label.Typeface != null ? localLabel._label.Typeface.Style : TypefaceStyle.Normal);
       }
       catch{}
     }
