@@ -77,11 +77,15 @@ namespace WELRERIO.Libraries.Core.Bases.Data.Sensors
 
 		#region equality
 		/// <summary>
-		/// Two sensors are equal when their Ids match. A null on either side gives false, even when
-		/// both are null, so "x == null" is never true.
+		/// Two sensors are equal when their Ids match. A null on only one side gives false, and two
+		/// nulls are equal.
 		/// </summary>
 		public static bool operator ==(SensorBase obj1, SensorBase obj2)
 		{
+			if (ReferenceEquals(obj1, obj2))
+			{
+				return true;
+			}
 			if (ReferenceEquals(obj1, null) || ReferenceEquals(obj2, null))
 			{
 				return false;
@@ -95,7 +99,7 @@ namespace WELRERIO.Libraries.Core.Bases.Data.Sensors
 
 		public static bool operator !=(SensorBase obj1, SensorBase obj2)
 		{
-			// Follows the rule above, so two nulls are "not equal".
+			// Follows the rule above, so two nulls are equal.
 			return !(obj1 == obj2);
 		}
 		public override bool Equals(System.Object obj)
