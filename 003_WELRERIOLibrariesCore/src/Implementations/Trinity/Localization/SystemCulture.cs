@@ -20,8 +20,8 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Localization
             {
                 this.CultureInfo = new System.Globalization.CultureInfo(name);
                 // RegionInfo needs a name that includes a region, so a neutral name such as "fr"
-                // lands in the catch and the whole object becomes en-US.
-                this.RegionInfo = new System.Globalization.RegionInfo(name);
+                // is first resolved to its specific culture.
+                this.RegionInfo = new System.Globalization.RegionInfo(System.Globalization.CultureInfo.CreateSpecificCulture(name).Name);
             }
             catch
             {
