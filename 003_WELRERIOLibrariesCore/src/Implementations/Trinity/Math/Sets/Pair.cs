@@ -103,11 +103,13 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets
             return new Pair(s.Value1 / number, s.Value2 / number);
         }
         /// <summary>
-        /// Values are compared exactly, so NaN never equals itself, and passing a null operand
-        /// throws NullReferenceException.
+        /// Values are compared exactly, so NaN never equals itself, and a null operand equals
+        /// only another null.
         /// </summary>
         public static Boolean operator ==(Pair t1, Pair t2)
         {
+            if (Object.ReferenceEquals(t1, null) || Object.ReferenceEquals(t2, null))
+                return Object.ReferenceEquals(t1, t2);
             return ((t1.Value1 == t2.Value1) && (t1.Value2 == t2.Value2));
         }
         public static Boolean operator !=(Pair t1, Pair t2)
@@ -115,7 +117,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets
             return (!(t1 == t2));
         }
         /// <summary>
-        /// A null argument or a non-Pair goes to the catch and returns false.
+        /// A null argument or a non-Pair returns false.
         /// </summary>
         public override bool Equals(Object obj)
         {
@@ -129,12 +131,11 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets
             }
         }
         /// <summary>
-        /// The hash comes from identity while equality comes from the values, so equal Pairs can
-        /// have different hashes in hashed collections.
+        /// The hash comes from the values, matching equality.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked((this.Value1.GetHashCode() * 397) ^ this.Value2.GetHashCode());
         }
     }
 }
