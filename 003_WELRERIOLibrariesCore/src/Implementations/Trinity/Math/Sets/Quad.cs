@@ -142,7 +142,16 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			// Adding 0.0 turns -0.0 into 0.0, which == treats as equal.
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 31 + (Value1 + 0.0).GetHashCode();
+				hash = hash * 31 + (Value2 + 0.0).GetHashCode();
+				hash = hash * 31 + (Value3 + 0.0).GetHashCode();
+				hash = hash * 31 + (Value4 + 0.0).GetHashCode();
+				return hash;
+			}
 		}
 	}
 }
