@@ -127,7 +127,14 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 31 + (Value1 + 0.0).GetHashCode();
+				hash = hash * 31 + (Value2 + 0.0).GetHashCode();
+				hash = hash * 31 + (Value3 + 0.0).GetHashCode();
+				return hash;
+			}
 		}
 	}
 }
