@@ -33,7 +33,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.UnitSyst
         /// </summary>
         public static bool operator ==(UnitSystemBase t1, UnitSystemBase t2)
         {
-            return t1.Id == t2.Id;
+            return ReferenceEquals(t1, t2) || (!ReferenceEquals(t1, null) && !ReferenceEquals(t2, null) && t1.Id == t2.Id);
         }
 
         public static bool operator !=(UnitSystemBase t1, UnitSystemBase t2)
