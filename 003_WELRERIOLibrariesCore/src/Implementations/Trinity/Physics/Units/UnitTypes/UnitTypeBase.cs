@@ -42,12 +42,11 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.UnitType
         }
 
         /// <summary>
-        /// An argument that is not a UnitTypeBase makes the cast throw InvalidCastException. A null
-        /// argument gives false.
+        /// An argument that is not a UnitTypeBase, or a null argument, gives false.
         /// </summary>
         public override bool Equals(object obj)
         {
-            return this == (UnitTypeBase)obj;
+            return this == (obj as UnitTypeBase);
         }
 
         public override int GetHashCode()
