@@ -50,7 +50,7 @@ namespace SmartAltimeter
 		{
 			
 			// aapt resource value: 0x7f050000
-			public const int clientContainer = 2131165184;
+			public const int clientContainer = 2131034112;
 			
 			static Id()
 			{
@@ -82,7 +82,7 @@ namespace SmartAltimeter
 		{
 			
 			// aapt resource value: 0x7f040000
-			public const int wearable_app = 2131034112;
+			public const int wearable_app = 2130968576;
 			
 			static Raw()
 			{
@@ -114,7 +114,7 @@ namespace SmartAltimeter
 		{
 			
 			// aapt resource value: 0x7f070000
-			public const int wearable_app_desc = 2130968576;
+			public const int wearable_app_desc = 2131165184;
 			
 			static Xml()
 			{

@@ -87,7 +87,7 @@ namespace Android.Tests
 	{
 		public class Id
 		{
-			public const int clientContainer = 2131165184;
+			public const int clientContainer = 2131034112;
 		}
 
 		public class Layout
