@@ -112,10 +112,12 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets
 		public static Quad operator / (Quad s, double number) { return new Quad (s.Value1 / number, s.Value2 / number, s.Value3 / number, s.Value4 / number); }
 
 		/// <summary>
-		/// Compares values exactly; a null operand throws NullReferenceException.
+		/// Compares values exactly; a null operand equals only another null.
 		/// </summary>
 		public static bool operator == (Quad t1, Quad t2)
 		{
+			if (Object.ReferenceEquals(t1, null) || Object.ReferenceEquals(t2, null))
+				return Object.ReferenceEquals(t1, t2);
 			return t1.Value1 == t2.Value1 && t1.Value2 == t2.Value2 && t1.Value3 == t2.Value3 && t1.Value4 == t2.Value4;
 		}
 
@@ -125,8 +127,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets
 		}
 
 		/// <summary>
-		/// A different type fails the cast and null fails inside ==; both land in the catch and
-		/// give false.
+		/// A different type fails the cast and lands in the catch; it and null give false.
 		/// </summary>
 		public override bool Equals (object obj)
 		{

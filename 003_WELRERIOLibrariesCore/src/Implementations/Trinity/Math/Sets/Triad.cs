@@ -98,10 +98,12 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets
 		public static Triad operator / (Triad s, double number) { return new Triad (s.Value1 / number, s.Value2 / number, s.Value3 / number); }
 
 		/// <summary>
-		/// Exact comparison of values; a null operand throws NullReferenceException.
+		/// Exact comparison of values; a null operand equals only another null.
 		/// </summary>
 		public static bool operator == (Triad t1, Triad t2)
 		{
+			if (Object.ReferenceEquals(t1, null) || Object.ReferenceEquals(t2, null))
+				return Object.ReferenceEquals(t1, t2);
 			return t1.Value1 == t2.Value1 && t1.Value2 == t2.Value2 && t1.Value3 == t2.Value3;
 		}
 

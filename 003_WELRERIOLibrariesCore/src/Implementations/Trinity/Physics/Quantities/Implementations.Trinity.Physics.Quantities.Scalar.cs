@@ -186,10 +186,12 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
 
         /// <summary>
         /// Compares the raw values without conversion, so 1 g and 9.80665 m/s² are unequal. A null
-        /// operand throws.
+        /// operand equals only another null.
         /// </summary>
         public static bool operator ==(Scalar obj1, Scalar obj2)
         {
+            if (Object.ReferenceEquals(obj1, null) || Object.ReferenceEquals(obj2, null))
+                return Object.ReferenceEquals(obj1, obj2);
             return (obj1.Value == obj2.Value && obj1.Unit == obj2.Unit);
         }
 

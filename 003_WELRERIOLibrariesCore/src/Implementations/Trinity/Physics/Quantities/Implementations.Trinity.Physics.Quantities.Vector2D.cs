@@ -186,6 +186,8 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
         /// </summary>
         public static bool operator ==(Vector2D t1, Vector2D t2)
         {
+            if (Object.ReferenceEquals(t1, null) || Object.ReferenceEquals(t2, null))
+                return Object.ReferenceEquals(t1, t2);
             return (t1.ValueX == t2.ValueX && t1.ValueY == t2.ValueY && t1.Unit == t2.Unit);
         }
 

@@ -200,6 +200,8 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
         /// </summary>
         public static bool operator ==(Vector3D t1, Vector3D t2)
         {
+            if (Object.ReferenceEquals(t1, null) || Object.ReferenceEquals(t2, null))
+                return Object.ReferenceEquals(t1, t2);
             return (t1.ValueX == t2.ValueX && t1.ValueY == t2.ValueY && t1.ValueZ == t2.ValueZ && t1.Unit == t2.Unit);
         }
 

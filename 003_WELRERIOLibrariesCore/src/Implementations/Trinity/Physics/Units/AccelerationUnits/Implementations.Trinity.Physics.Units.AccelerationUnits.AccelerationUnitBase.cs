@@ -41,11 +41,11 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.Accelera
         public abstract double GetConvertedValue(double value, IUnit newUnit);
 
         /// <summary>
-        /// Units are equal when their Ids match. A null operand throws.
+        /// Units are equal when their Ids match. A null operand equals only another null.
         /// </summary>
         public static Boolean operator ==(AccelerationUnitBase obj1, AccelerationUnitBase obj2)
         {
-            return obj1.Id.Equals(obj2.Id);
+            return ReferenceEquals(obj1, obj2) || (!ReferenceEquals(obj1, null) && !ReferenceEquals(obj2, null) && obj1.Id.Equals(obj2.Id));
         }
 
         public static Boolean operator !=(AccelerationUnitBase obj1, AccelerationUnitBase obj2)

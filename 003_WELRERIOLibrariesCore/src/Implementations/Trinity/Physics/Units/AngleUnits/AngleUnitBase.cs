@@ -48,12 +48,12 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.AngleUni
         }
 
         /// <summary>
-        /// Equality is by Id only, so Ids must be unique within the angle units. A null operand is
-        /// dereferenced here.
+        /// Equality is by Id only, so Ids must be unique within the angle units. A null operand
+        /// equals only another null.
         /// </summary>
         public static bool operator ==(AngleUnitBase t1, AngleUnitBase t2)
         {
-            return t1.Id == t2.Id;
+            return ReferenceEquals(t1, t2) || (!ReferenceEquals(t1, null) && !ReferenceEquals(t2, null) && t1.Id == t2.Id);
         }
 
         public static bool operator !=(AngleUnitBase t1, AngleUnitBase t2)

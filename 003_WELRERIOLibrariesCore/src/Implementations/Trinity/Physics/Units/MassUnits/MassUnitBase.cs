@@ -42,12 +42,12 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.MassUnit
         }
 
         /// <summary>
-        /// Equality is by Id only, so mass Ids must stay unique. A null operand is dereferenced
-        /// here.
+        /// Equality is by Id only, so mass Ids must stay unique. A null operand equals only
+        /// another null.
         /// </summary>
         public static bool operator ==(MassUnitBase t1, MassUnitBase t2)
         {
-            return t1.Id == t2.Id;
+            return ReferenceEquals(t1, t2) || (!ReferenceEquals(t1, null) && !ReferenceEquals(t2, null) && t1.Id == t2.Id);
         }
 
         public static bool operator !=(MassUnitBase t1, MassUnitBase t2)

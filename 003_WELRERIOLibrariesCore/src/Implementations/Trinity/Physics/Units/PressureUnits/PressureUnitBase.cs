@@ -56,7 +56,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.Pressure
         /// </summary>
         public static bool operator ==(PressureUnitBase t1, PressureUnitBase t2)
         {
-            return t1.Id == t2.Id;
+            return ReferenceEquals(t1, t2) || (!ReferenceEquals(t1, null) && !ReferenceEquals(t2, null) && t1.Id == t2.Id);
         }
 
         public static bool operator !=(PressureUnitBase t1, PressureUnitBase t2)

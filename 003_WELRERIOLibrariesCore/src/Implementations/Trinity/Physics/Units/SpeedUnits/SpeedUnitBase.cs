@@ -56,7 +56,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.SpeedUni
         /// </summary>
         public static bool operator ==(SpeedUnitBase t1, SpeedUnitBase t2)
         {
-            return t1.Id == t2.Id;
+            return ReferenceEquals(t1, t2) || (!ReferenceEquals(t1, null) && !ReferenceEquals(t2, null) && t1.Id == t2.Id);
         }
 
         public static bool operator !=(SpeedUnitBase t1, SpeedUnitBase t2)

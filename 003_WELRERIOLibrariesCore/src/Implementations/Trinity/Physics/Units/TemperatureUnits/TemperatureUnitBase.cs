@@ -56,7 +56,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.Temperat
         /// </summary>
         public static bool operator ==(TemperatureUnitBase t1, TemperatureUnitBase t2)
         {
-            return t1.Id == t2.Id;
+            return ReferenceEquals(t1, t2) || (!ReferenceEquals(t1, null) && !ReferenceEquals(t2, null) && t1.Id == t2.Id);
         }
 
         public static bool operator !=(TemperatureUnitBase t1, TemperatureUnitBase t2)

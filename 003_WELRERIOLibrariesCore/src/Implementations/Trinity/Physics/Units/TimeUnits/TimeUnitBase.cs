@@ -64,7 +64,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.TimeUnit
         /// </summary>
         public static bool operator ==(TimeUnitBase t1, TimeUnitBase t2)
         {
-            return t1.Id == t2.Id;
+            return ReferenceEquals(t1, t2) || (!ReferenceEquals(t1, null) && !ReferenceEquals(t2, null) && t1.Id == t2.Id);
         }
 
         public static bool operator !=(TimeUnitBase t1, TimeUnitBase t2)
