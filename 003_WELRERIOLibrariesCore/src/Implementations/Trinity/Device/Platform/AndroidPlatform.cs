@@ -25,8 +25,8 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Device.Platform
 
 		public static bool operator ==(AndroidPlatform obj1, AndroidPlatform obj2)
 		{
-			// Both sides must be non-null, so two null references do not compare equal.
-			return (object)obj1 != null && (object)obj2 != null && obj1.Id == obj2.Id;
+			// Two null references compare equal; a null and a platform do not.
+			return ReferenceEquals(obj1, obj2) || ((object)obj1 != null && (object)obj2 != null && obj1.Id == obj2.Id);
 		}
 
 		public static bool operator !=(AndroidPlatform obj1, AndroidPlatform obj2)

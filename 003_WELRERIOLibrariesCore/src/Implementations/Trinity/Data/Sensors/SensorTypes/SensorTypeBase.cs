@@ -13,11 +13,11 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Data.Sensors.SensorTyp
         public string Name { get; protected set; }
 
         /// <summary>
-        /// Equal only when both are non-null and share an Id, so null == null is false.
+        /// Equal when both are null or both share an Id.
         /// </summary>
         public static bool operator ==(SensorTypeBase obj1, SensorTypeBase obj2)
         {
-            return (object)obj1 != null && (object)obj2 != null && obj1.Id == obj2.Id;
+            return ReferenceEquals(obj1, obj2) || ((object)obj1 != null && (object)obj2 != null && obj1.Id == obj2.Id);
         }
 
         public static bool operator !=(SensorTypeBase obj1, SensorTypeBase obj2)

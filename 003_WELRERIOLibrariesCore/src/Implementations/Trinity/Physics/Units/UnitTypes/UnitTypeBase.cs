@@ -29,11 +29,11 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.UnitType
         #region EqualityManagement
 
         /// <summary>
-        /// This is null-tolerant: any null operand yields false, even when both are null.
+        /// This is null-tolerant: a null operand equals only another null.
         /// </summary>
         public static bool operator ==(UnitTypeBase obj1, UnitTypeBase obj2)
         {
-            return (object)obj1 != null && (object)obj2 != null && obj1.Id == obj2.Id;
+            return ReferenceEquals(obj1, obj2) || ((object)obj1 != null && (object)obj2 != null && obj1.Id == obj2.Id);
         }
 
         public static bool operator !=(UnitTypeBase t1, UnitTypeBase t2)
