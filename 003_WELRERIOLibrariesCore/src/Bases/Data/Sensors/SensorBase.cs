@@ -104,8 +104,8 @@ namespace WELRERIO.Libraries.Core.Bases.Data.Sensors
 		}
 		public override bool Equals(System.Object obj)
 		{
-			// The cast throws InvalidCastException when obj is neither a SensorBase nor null.
-			return this == (SensorBase)obj;
+			// An object that is not a SensorBase gives false.
+			return this == (obj as SensorBase);
 		}
 		public override int GetHashCode()
 		{

@@ -36,8 +36,8 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Device.Platform
 
 		public override bool Equals(object obj)
 		{
-			// A non-null object of another type makes this cast throw rather than return false.
-			return this == (AndroidPlatform)obj;
+			// A non-null object of another type gives false.
+			return this == (obj as AndroidPlatform);
 		}
 
 		public override int GetHashCode()

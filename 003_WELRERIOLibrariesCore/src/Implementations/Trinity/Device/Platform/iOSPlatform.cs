@@ -33,7 +33,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Device.Platform
 
 		public override bool Equals(object obj)
 		{
-			return this == (iOSPlatform)obj;
+			return this == (obj as iOSPlatform);
 		}
 
 		public override int GetHashCode()

@@ -27,9 +27,8 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Data.Sensors.SensorTyp
 
         public override bool Equals(object obj)
         {
-            // A non-null object that is not a SensorTypeBase makes this cast throw rather than
-            // return false.
-            return this == (SensorTypeBase)obj;
+            // A non-null object that is not a SensorTypeBase gives false.
+            return this == (obj as SensorTypeBase);
         }
 
         public override int GetHashCode()
