@@ -109,9 +109,8 @@ namespace WELRERIO.Libraries.Core.Bases.Data.Sensors
 		}
 		public override int GetHashCode()
 		{
-			// Hashes by reference while equality is by Id, so equal sensors can land in different
-			// hash buckets.
-			return base.GetHashCode();
+			// Hashes by Id, as equality compares.
+			return Id.GetHashCode();
 		}
 		#endregion
 

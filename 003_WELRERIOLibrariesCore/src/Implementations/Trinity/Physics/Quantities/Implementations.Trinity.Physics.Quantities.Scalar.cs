@@ -217,7 +217,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.Value.GetHashCode();
         }
     }
 }

@@ -224,7 +224,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked((((this.ValueX.GetHashCode() * 397) ^ this.ValueY.GetHashCode()) * 397) ^ this.ValueZ.GetHashCode());
         }
     }
 }
