@@ -97,7 +97,6 @@ namespace Android.Runtime {
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] constructorParameters) => NewJavaObject (JavaClassOf (type));
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters) => NewJavaObject (jniClassName);
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) => NewJavaObject (classNames [jclass]);
-		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => NewJavaObject (classNames [jclass]);
 
 		// The stand-in's Java constructors keep nothing: an object's state is what its setters
 		// are given.
