@@ -36,7 +36,7 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.UI
         Implementations.Trinity.UI.Button localButton = (Implementations.Trinity.UI.Button)button;
 
         // The widget's current style, such as bold, is kept while the face is swapped.
-        localButton._button.SetTypeface(_typeface,localButton._button.Typeface.Style);
+        localButton._button.SetTypeface(_typeface,localButton._button.Typeface != null ? localButton._button.Typeface.Style : TypefaceStyle.Normal);
       }
       catch{}
     }
