@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using WELRERIO.Libraries.Core.Delegates.Sound;
 using WELRERIO.Libraries.Core.Interfaces.Sound;
 using Xunit;
 
@@ -29,6 +30,25 @@ namespace Android.Tests
 			Assert.Equal(new[] { "sound Sounds/Localized/en/hundred.mp3" }, _printed);
 			Assert.Same(player, completed);
 			Assert.False(player.IsPlaying);
+		}
+
+		[Fact]
+		public void AudioPlayerCallsEachCompletionDelegateOnceUntilItIsRemoved()
+		{
+			IAudioPlayer player = Factory.GetSoundFactory().GetAudioPlayer("Sounds/Localized/en/{0}.mp3", "hundred");
+			int first = 0, second = 0;
+			OnSoundCompleteDelegate firstDelegate = p => first++;
+			player.AddOnSoundCompletionDelegate(firstDelegate);
+			player.AddOnSoundCompletionDelegate(p => second++);
+			Device.Run(System.TimeSpan.Zero);
+			player.Play();
+			Device.Run(System.TimeSpan.Zero);
+			Assert.Equal((1, 1), (first, second));
+
+			player.RemoveOnSoundCompletionDelegate(firstDelegate);
+			player.Play();
+			Device.Run(System.TimeSpan.Zero);
+			Assert.Equal((1, 2), (first, second));
 		}
 
 		[Fact]

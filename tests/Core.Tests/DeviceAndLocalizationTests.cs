@@ -56,6 +56,7 @@ namespace Core.Tests
 
 		[Theory]
 		[InlineData("ru", "ru", "RU")]
+		[InlineData("ja", "ja", "JP")]
 		[InlineData("xx-invalid", "en", "US")]
 		public void SystemCultureTakesItsRegionOrFallsBackToUnitedStatesEnglish(string name, string language, string country)
 		{

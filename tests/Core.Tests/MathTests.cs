@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using WELRERIO.Libraries.Core.Factories;
 using WELRERIO.Libraries.Core.Interfaces.Math.Sets;
 using Xunit;
@@ -99,6 +100,14 @@ namespace Core.Tests
 			Assert.Equal((2.0, 4.0, 6.0), (triad.Value1, triad.Value2, triad.Value3));
 			IQuad quad = MathSetsFactory.GetQuad(1, 1, 1, 1).Set(2, 2, 2, 2).Subtract(MathSetsFactory.GetQuad(1, 1, 1, 1)).Divide(0.5);
 			Assert.Equal(4.0, quad.Magnitude);
+		}
+
+		[Fact]
+		public void EqualSetsAreOneKeyInAHashSet()
+		{
+			Assert.Contains(MathSetsFactory.GetPair(1, 2), new HashSet<IPair> { MathSetsFactory.GetPair(1, 2) });
+			Assert.Contains(MathSetsFactory.GetTriad(1, 2, 3), new HashSet<ITriad> { MathSetsFactory.GetTriad(1, 2, 3) });
+			Assert.Contains(MathSetsFactory.GetQuad(1, 2, 3, 4), new HashSet<IQuad> { MathSetsFactory.GetQuad(1, 2, 3, 4) });
 		}
 
 		[Fact]
