@@ -50,7 +50,7 @@ namespace Core.Tests
 			Assert.Equal(("fr", "FR", "French"), (culture.LanguageCode, culture.CountryCode, culture.EnglishLanguageName));
 			var localizer = CoreLocalizationFactory.Instance.GetSimpleRouteLocalizer("Sounds/{0}/{1}.mp3");
 			localizer.SetCulture(culture);
-			Assert.Equal("Sounds/fr/100.mp3", localizer.GeLocalizedtPath("100"));
+			Assert.Equal("Sounds/fr/100.mp3", localizer.GetLocalizedPath("100"));
 			Assert.Equal("Sounds/de/100.mp3", localizer.GetLocalizedPathForCulture("100", CoreLocalizationFactory.Instance.GetSystemCulture("de-DE")));
 		}
 

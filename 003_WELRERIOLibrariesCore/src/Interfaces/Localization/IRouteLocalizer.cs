@@ -10,7 +10,7 @@ namespace WELRERIO.Libraries.Core.Interfaces.Localization
 		/// <summary>
 		/// Maps a partial path to the path for the current culture.
 		/// </summary>
-		string GeLocalizedtPath(string partialPath);
+		string GetLocalizedPath(string partialPath);
 		string GetLocalizedPathForCulture(string partialPath, ICulture culture);
 	}
 }

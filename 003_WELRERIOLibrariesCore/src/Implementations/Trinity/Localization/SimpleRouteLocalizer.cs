@@ -25,7 +25,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Localization
 			this.Culture = culture;
 		}
 
-		public String GeLocalizedtPath (String partialPath) 
+		public String GetLocalizedPath (String partialPath) 
 		{
 			return GetLocalizedPathForCulture(partialPath, this.Culture);
 		}
