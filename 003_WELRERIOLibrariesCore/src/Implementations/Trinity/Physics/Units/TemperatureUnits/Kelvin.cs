@@ -24,7 +24,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.Temperat
             if ((TemperatureUnitBase)newUnit == Celsius.Instance)
             {
                 // For example, 298.15 K + (−273.15) = 25 °C.
-                return value * ConstDegreesCelsiusInKelvin + ConstZeroKelvinInCelcius;
+                return value * ConstDegreesCelsiusInKelvin + ConstZeroKelvinInCelsius;
             }
 
             if ((TemperatureUnitBase)newUnit == Fahrenheit.Instance)
@@ -47,7 +47,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Units.Temperat
         private const double ConstDegreesCelsiusInKelvin = 1;
         private const double ConstDegreesFahrenheitInKelvin = 1.8;
 
-        private const double ConstZeroKelvinInCelcius = -273.15;
+        private const double ConstZeroKelvinInCelsius = -273.15;
         private const double ConstZeroKelvinInFahrenheit = -459.67;
     }
 }
