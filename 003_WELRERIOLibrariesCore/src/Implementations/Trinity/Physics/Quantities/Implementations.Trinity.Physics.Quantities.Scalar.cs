@@ -181,7 +181,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Physics.Quantities
 
         public static Double operator /(Scalar obj1, Scalar obj2)
         {
-            return obj1.Divide((IScalar)obj2);
+            return obj1.Divide(obj2);
         }
 
         /// <summary>
