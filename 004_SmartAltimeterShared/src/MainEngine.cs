@@ -979,7 +979,7 @@ namespace SmartAltimeter.Shared
         {
             this._altitudeAMSL.Value = this._lowPassFilterForAMSL.GetFilteredValue(this._altitudeAMSL.Value, sampleInterval);
 
-            double a, vy;
+            double altitudeDerivative, vyDerivative;
             int n;
             if (sampleInterval <= 1.0 / 12.0)
             {
@@ -1009,27 +1009,27 @@ namespace SmartAltimeter.Shared
 
             this._altitudeAboveReference.Value = this._butterworthLowPassFilterForA.GetFilteredValue(this._altitudeAboveReference.Value, sampleInterval);
             this._altitudeAboveReference.Value = this._lowPassFilterForA.GetFilteredValue(this._altitudeAboveReference.Value, sampleInterval);
-            this._altitudeAboveReference.Value = this._savitzkyGolayFilterForA.GetFilteredValueAndFirstDerivative(this._altitudeAboveReference.Value, sampleInterval, out a);
+            this._altitudeAboveReference.Value = this._savitzkyGolayFilterForA.GetFilteredValueAndFirstDerivative(this._altitudeAboveReference.Value, sampleInterval, out altitudeDerivative);
 
             if (this._unitSystem == this._imperial)
             {
-                this._V.ValueY = this._fts.GetConvertedValue(-a, this._V.Unit);
+                this._V.ValueY = this._fts.GetConvertedValue(-altitudeDerivative, this._V.Unit);
             }
             else
             {
-                this._V.ValueY = this._ms.GetConvertedValue(-a, this._V.Unit);
+                this._V.ValueY = this._ms.GetConvertedValue(-altitudeDerivative, this._V.Unit);
             }
             this._V.ValueY = this._butterworthLowPassFilterForVy.GetFilteredValue(this._V.ValueY, sampleInterval);
             this._V.ValueY = this._lowPassFilterForVy.GetFilteredValue(this._V.ValueY, sampleInterval);
-            this._V.ValueY = this._savitzkyGolayFilterForVy.GetFilteredValueAndFirstDerivative(this._V.ValueY, sampleInterval, out vy);
+            this._V.ValueY = this._savitzkyGolayFilterForVy.GetFilteredValueAndFirstDerivative(this._V.ValueY, sampleInterval, out vyDerivative);
 
             if (this._unitSystem == this._imperial)
             {
-                this._Ay.Value = this._fts2.GetConvertedValue(-vy, this._Ay.Unit);
+                this._Ay.Value = this._fts2.GetConvertedValue(-vyDerivative, this._Ay.Unit);
             }
             else
             {
-                this._Ay.Value = this._ms2.GetConvertedValue(-vy, this._Ay.Unit);
+                this._Ay.Value = this._ms2.GetConvertedValue(-vyDerivative, this._Ay.Unit);
             }
             this._Ay.Value = this._butterworthLowPassFilterForAy.GetFilteredValue(this._Ay.Value, sampleInterval);
             this._Ay.Value = this._lowPassFilterForAy.GetFilteredValue(this._Ay.Value, sampleInterval);
