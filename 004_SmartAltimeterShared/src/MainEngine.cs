@@ -758,10 +758,8 @@ namespace SmartAltimeter.Shared
                 // filtering
                 var filteredSampleInterval = this._lowPassFilterForBarometerSampleInterval.GetFilteredValue(this._barometer.SampleInterval, this._barometer.SampleInterval);
 
-                var altitudeAboveReference = this._altitudeAboveReference.Value;
                 this.DoSmoothAltitudeAndDerivatives(filteredSampleInterval);
 
-                var t = (this._timestampCPU - this._timestampAppStart) / 10000000.0;
                 var tAltitudeValue = this._altitudeAboveReference.Value;
 
                 #region Debug values
@@ -870,10 +868,8 @@ namespace SmartAltimeter.Shared
                 // filtering
                 var filteredSampleInterval = this._lowPassFilterForGpsSampleInterval.GetFilteredValue(this._gps.SampleInterval, this._gps.SampleInterval);
 
-                var altitudeAboveReference = this._altitudeAboveReference.Value;
                 this.DoSmoothAltitudeAndDerivatives(filteredSampleInterval);
 
-                var t = (this._timestampCPU - this._timestampAppStart) / 10000000.0;
                 var altitudeValue = this._altitudeAboveReference.Value;
 
                 #region Debug values
