@@ -663,11 +663,11 @@ namespace SmartAltimeter.Shared
                     }
                     if (this._isBarometerFrequencyDetermined)
                     {
-                        UIEngine.Instance.SetBarometerInfoColor(0xFF, 0x00, (int)Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastAccelerometerSample - this._timestampLastBarometerSample) / (MainEngine.ConstDiagnosticsTicks / 10 / 1))))), 0x00); 
+                        UIEngine.Instance.SetBarometerInfoColor(0xFF, 0x00, Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastAccelerometerSample - this._timestampLastBarometerSample) / (MainEngine.ConstDiagnosticsTicks / 10 / 1))))), 0x00); 
                     }
                     if (this._isGpsFrequencyDetermined)
                     {
-                        UIEngine.Instance.SetGpsInfoColor(0xFF, 0x00, (int)Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastAccelerometerSample - this._timestampLastGpsSample) / (MainEngine.ConstDiagnosticsTicks * 2 / 5))))), 0x00);
+                        UIEngine.Instance.SetGpsInfoColor(0xFF, 0x00, Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastAccelerometerSample - this._timestampLastGpsSample) / (MainEngine.ConstDiagnosticsTicks * 2 / 5))))), 0x00);
                     }
 
                     if (this._timestampLastAccelerometerSample - this._timestampLastAccelerometerDiagnosticsUpdate > MainEngine.ConstDiagnosticsTicks)
@@ -729,11 +729,11 @@ namespace SmartAltimeter.Shared
                     }
                     if (this._isAccelerometerFrequencyDetermined)
                     {
-                        UIEngine.Instance.SetAccelerometerInfoColor(0xFF, 0x00, (int)Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastBarometerSample - this._timestampLastAccelerometerSample) / (MainEngine.ConstDiagnosticsTicks / 50 / 1))))), 0x00);
+                        UIEngine.Instance.SetAccelerometerInfoColor(0xFF, 0x00, Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastBarometerSample - this._timestampLastAccelerometerSample) / (MainEngine.ConstDiagnosticsTicks / 50 / 1))))), 0x00);
                     }
                     if (this._isGpsFrequencyDetermined)
                     {
-                        UIEngine.Instance.SetGpsInfoColor(0xFF, 0x00, (int)Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastBarometerSample - this._timestampLastGpsSample) / (MainEngine.ConstDiagnosticsTicks * 2 / 5))))), 0x00);
+                        UIEngine.Instance.SetGpsInfoColor(0xFF, 0x00, Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastBarometerSample - this._timestampLastGpsSample) / (MainEngine.ConstDiagnosticsTicks * 2 / 5))))), 0x00);
                     }
 
                     if (this._timestampLastBarometerSample - this._timestampLastBarometerDiagnosticsUpdate > MainEngine.ConstDiagnosticsTicks)
@@ -837,11 +837,11 @@ namespace SmartAltimeter.Shared
                     }
                     if (this._isAccelerometerFrequencyDetermined)
                     {
-                        UIEngine.Instance.SetAccelerometerInfoColor(0xFF, 0x00, (int)Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastGpsSample - this._timestampLastAccelerometerSample) / (MainEngine.ConstDiagnosticsTicks / 50 / 1))))), 0x00);
+                        UIEngine.Instance.SetAccelerometerInfoColor(0xFF, 0x00, Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastGpsSample - this._timestampLastAccelerometerSample) / (MainEngine.ConstDiagnosticsTicks / 50 / 1))))), 0x00);
                     }
                     if (this._isBarometerFrequencyDetermined)
                     {
-                        UIEngine.Instance.SetBarometerInfoColor(0xFF, 0x00, (int)Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastGpsSample - this._timestampLastBarometerSample) / (MainEngine.ConstDiagnosticsTicks / 10 / 1))))), 0x00);
+                        UIEngine.Instance.SetBarometerInfoColor(0xFF, 0x00, Math.Min(0xFF, Math.Max(0x00, (int)(0xFF * Math.Exp(-(double)(this._timestampLastGpsSample - this._timestampLastBarometerSample) / (MainEngine.ConstDiagnosticsTicks / 10 / 1))))), 0x00);
                     }
 
                     if (this._timestampLastGpsSample - this._timestampLastGpsDiagnosticsUpdate > MainEngine.ConstDiagnosticsTicks)

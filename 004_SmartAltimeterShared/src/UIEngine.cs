@@ -752,31 +752,31 @@ namespace SmartAltimeter.Shared
 			// Target ids must match the second argument passed to RequestCommonLocalizedString
 			// exactly; the speed unit uses "_labelSpeedUnits" with a trailing s while the field is
 			// _labelSpeedUnit, so both spellings must change together.
-			if ((String)targetId == "_labelAltitudeUnit")
+			if (targetId == "_labelAltitudeUnit")
 			{
                 _labelAltitudeUnit.SetText(result);
             }
-			else if ((String)targetId == "_labelSpeedUnits")
+			else if (targetId == "_labelSpeedUnits")
 			{
                 _labelSpeedUnit.SetText(result);
 			}
-            else if ((String)targetId == "_buttonZeroAltitude")
+            else if (targetId == "_buttonZeroAltitude")
             {
                 _buttonZeroAltitude.SetText(result);
             }
-            else if ((String)targetId == "_buttonResetAltitude")
+            else if (targetId == "_buttonResetAltitude")
             {
                 _buttonResetAltitude.SetText(result);
             }
-			else if ((String)targetId == "_buttonToggleUnits")
+			else if (targetId == "_buttonToggleUnits")
 			{
 				_buttonToggleUnits.SetText(result);
 			}
-            else if ((String)targetId == "_buttonToggleColors")
+            else if (targetId == "_buttonToggleColors")
             {
                 _buttonToggleColors.SetText(result);
             }
-            else if ((String)targetId == "_buttonSettingsCancel")
+            else if (targetId == "_buttonSettingsCancel")
             {
                 _buttonSettingsCancel.SetText(result);
             }
