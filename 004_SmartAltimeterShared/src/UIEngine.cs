@@ -750,13 +750,12 @@ namespace SmartAltimeter.Shared
         private void OnCommonStringLocalizationComplete(String result, String targetId)
 		{
 			// Target ids must match the second argument passed to RequestCommonLocalizedString
-			// exactly; the speed unit uses "_labelSpeedUnits" with a trailing s while the field is
-			// _labelSpeedUnit, so both spellings must change together.
+			// exactly.
 			if (targetId == "_labelAltitudeUnit")
 			{
                 _labelAltitudeUnit.SetText(result);
             }
-			else if (targetId == "_labelSpeedUnits")
+			else if (targetId == "_labelSpeedUnit")
 			{
                 _labelSpeedUnit.SetText(result);
 			}
@@ -787,12 +786,12 @@ namespace SmartAltimeter.Shared
         {
 			if (MainEngine.Instance.UnitSystem == PhysicsUnitsFactory.Instance.GetUnitSystem(UnitSystem.Imperial))
 			{
-                _stringLocalizer.RequestCommonLocalizedString("MilePerHour", "_labelSpeedUnits");
+                _stringLocalizer.RequestCommonLocalizedString("MilePerHour", "_labelSpeedUnit");
                 _stringLocalizer.RequestCommonLocalizedString("Foot", "_labelAltitudeUnit");
 			}
 			else
 			{
-                _stringLocalizer.RequestCommonLocalizedString("KilometerPerHour", "_labelSpeedUnits");
+                _stringLocalizer.RequestCommonLocalizedString("KilometerPerHour", "_labelSpeedUnit");
                 _stringLocalizer.RequestCommonLocalizedString("Meter", "_labelAltitudeUnit");
 			}
         }
