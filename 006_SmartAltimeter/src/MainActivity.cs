@@ -77,8 +77,8 @@ namespace SmartAltimeter
             // IsWear is hard-wired to true here, so both factories are always set up for the watch
             // variant of the platform.
             var factoryFactory = FactoryFactory.Instance.Initialize(this, this.Assets, this.WindowManager, this.IsWear);
-            var platformFactory = UIFactory.Instance.Initialize(this, this.Assets, this.WindowManager, this.IsWear);
-            var mainView = platformFactory.GetContainer(clientContainer);
+            var uiFactory = UIFactory.Instance.Initialize(this, this.Assets, this.WindowManager, this.IsWear);
+            var mainView = uiFactory.GetContainer(clientContainer);
 
             // Initialize the library with the platform specifics and startup.
             MainEngine.Instance.Initialize(factoryFactory, mainView).Start();

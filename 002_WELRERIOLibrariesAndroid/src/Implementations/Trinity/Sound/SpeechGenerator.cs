@@ -25,10 +25,10 @@ namespace WELRERIO.Libraries.Android.Implementations.Trinity.Sound
         {
             // Only the language is substituted here; AudioPlayer receives the sound name
             // separately to complete the path.
-            var fullAssetPath = _assetsRelativePathTemplate.Replace("{language}", culture.LanguageCode);
+            var assetPathTemplate = _assetsRelativePathTemplate.Replace("{language}", culture.LanguageCode);
 
             return new AudioPlayer(_osAssetManager,
-                                   fullAssetPath,
+                                   assetPathTemplate,
                                    soundName);
         }
     }
