@@ -17,7 +17,7 @@ namespace WELRERIO.Libraries.Android.Factories
 		public static ConfigurationFactory Instance = new ConfigurationFactory();
 
 		/// <summary>
-		/// Internal plauform specific application context.
+		/// Internal platform specific application context.
 		/// </summary>
 		private Context _context;
 

@@ -43,7 +43,7 @@ namespace WELRERIO.Libraries.Android.Factories
         /// Gets a file based string localizer.
         /// </summary>
         /// <param name="assetRelativePathTemplate">A formatted path template to assets.</param>
-        /// <returns>Xamarim native implementation of the IStringlocalizer interface.</returns>
+        /// <returns>Xamarin native implementation of the IStringLocalizer interface.</returns>
         public override IStringLocalizer GetFileBasedStringLocalizerFromAssets(string assetRelativePathTemplate)
         {
             // Each call creates a new localizer over the same asset manager and path template.
@@ -55,7 +55,7 @@ namespace WELRERIO.Libraries.Android.Factories
         /// </summary>
         /// <param name="assetRelativePathTemplate">A formatted path template to assets.</param>
         /// <param name="onCommonStringCompleteDelegate">The delegate to notify when the common strings have been localized and stored.</param>
-        /// <returns>Xamarim native implementation of the IStringlocalizer interface.</returns>
+        /// <returns>Xamarin native implementation of the IStringLocalizer interface.</returns>
         public override IStringLocalizer GetFileBasedStringLocalizerFromAssets(string assetRelativePathTemplate, OnCommonStringCompleteDelegate onCommonStringCompleteDelegate)
         {
             // This overload also passes the delegate that is notified once the common strings are
