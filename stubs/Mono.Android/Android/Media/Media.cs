@@ -1,7 +1,7 @@
 // Stand-in for Android's MediaPlayer and AudioTrack. A MediaPlayer raises Prepared on the UI
 // thread after PrepareAsync; playing an asset prints "sound <asset path>" on the device and
 // completes at once, its Completion raised on the UI thread; an AudioTrack keeps the PCM
-// written to it (Android.Device.WrittenPcm), taking as long to write as the samples last.
+// written to it (Android.Device.GetWrittenPcm), taking as long to write as the samples last.
 using System;
 using System.Threading;
 using Android.Runtime;

@@ -1,8 +1,7 @@
 // Stand-in for Android's layout inflation: reads the app's Resources/layout/NAME.axml, makes a
 // view for each element and resolves @+id/, @id/ and @layout/ names through the app's Resource
 // class (the constants of its nested Id and Layout classes). A plain element name is looked up as
-// android.widget.NAME, android.webkit.NAME, android.app.NAME and android.view.NAME; a dotted one is
-// a Java class name. Either is made as the managed type that carries that [Register] name, through
+// android.widget.NAME; a dotted one is a Java class name. Either is made as the managed type that carries that [Register] name, through
 // its (IntPtr, JniHandleOwnership) constructor with a new handle. Each view keeps its XML
 // attributes (View.GetXmlAttribute), e.g. a WatchViewStub's app:rectLayout.
 using System;
