@@ -96,7 +96,7 @@ namespace Core.Tests
 
 		[Theory]
 		[InlineData(AccelerationUnit.FractionOfGravity, 1.0)]
-		[InlineData(AccelerationUnit.MeterPerSecondSquared, 9.80665)]
+		[InlineData(AccelerationUnit.MeterPerSecondSquared, G)]
 		[InlineData(AccelerationUnit.FootPerSecondSquared, 32.174049)]
 		[InlineData(AccelerationUnit.KilometerPerHourPerSecond, 35.30394)]
 		[InlineData(AccelerationUnit.MilePerHourPerSecond, 21.936851)]

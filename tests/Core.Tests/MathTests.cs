@@ -22,7 +22,7 @@ namespace Core.Tests
 			{
 				y = MathODEFactory.GetRungeKutta().GetNext(y, H, v => v);
 			}
-			Assert.Equal(Math.Exp(2.0), y, 1e-8);
+			Assert.Equal(Math.Exp(T), y, 1e-8);
 		}
 
 		[Fact]
@@ -35,8 +35,8 @@ namespace Core.Tests
 				MathODEFactory.GetRungeKutta2D().GetNext(y, next, H, (v, d) => d.Set(-v.Value2, v.Value1), tempVariable, tempDerivative);
 				y.CopyFrom(next);
 			}
-			Assert.Equal(Math.Cos(2.0), y.Value1, 1e-8);
-			Assert.Equal(Math.Sin(2.0), y.Value2, 1e-8);
+			Assert.Equal(Math.Cos(T), y.Value1, 1e-8);
+			Assert.Equal(Math.Sin(T), y.Value2, 1e-8);
 		}
 
 		[Fact]
@@ -49,9 +49,9 @@ namespace Core.Tests
 				MathODEFactory.GetRungeKutta3D().GetNext(y, next, H, (v, d) => d.Set(-v.Value2, v.Value1, -v.Value3), tempVariable, tempDerivative);
 				y.CopyFrom(next);
 			}
-			Assert.Equal(Math.Cos(2.0), y.Value1, 1e-8);
-			Assert.Equal(Math.Sin(2.0), y.Value2, 1e-8);
-			Assert.Equal(Math.Exp(-2.0), y.Value3, 1e-8);
+			Assert.Equal(Math.Cos(T), y.Value1, 1e-8);
+			Assert.Equal(Math.Sin(T), y.Value2, 1e-8);
+			Assert.Equal(Math.Exp(-T), y.Value3, 1e-8);
 		}
 
 		// Second order with linear drag, x'' = g - k·x': v = g/k + (v0 - g/k)·e^(-kt), x = g·t/k + (v0 - g/k)·(1 - e^(-kt))/k.
