@@ -42,7 +42,7 @@ static class Program
 		// Each app is built beside its assets: <repository>/<app folder>/bin/<configuration>/<framework>/.
 		string output = Path.GetRelativePath(Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../..")), AppContext.BaseDirectory);
 		string repository = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
-		Device.AppFolder = Path.Combine(repository, app == "wear" ? "006_SmartAltimeter" : "005_SmartAltimeter", output);
+		Device.AppFolder = Path.Combine(repository, app == "wear" ? "SmartAltimeterWear" : "SmartAltimeter", output);
 		string assemblyPath = Path.Combine(Device.AppFolder, app == "wear" ? "SmartAltimeterWear.dll" : "SmartAltimeter.dll");
 		if (app == "wear")
 		{
