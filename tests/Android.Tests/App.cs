@@ -13,7 +13,8 @@ namespace Android.Tests
 {
 	/// <summary>
 	/// A small app on the stand-in device: its folder holds a Main layout with a RelativeLayout
-	/// clientContainer and a few tiny assets; its activity joins 002's factories as 005's does.
+	/// clientContainer and a few tiny assets; its activity joins the Android library's factories as
+	/// the phone app's does.
 	/// </summary>
 	public abstract class App : IDisposable
 	{

@@ -1,4 +1,4 @@
-// Stand-in for the Android types of Mono.Android that the wearable binding (001) names as bases,
+// Stand-in for the Android types of Mono.Android that the wearable binding names as bases,
 // parameters or GetObject targets, with the members it calls or overrides.
 using System;
 using Android.Runtime;

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Runtime.JNIEnv: the JNI calls that the wearable binding (001)
+// Stand-in for Mono.Android's Android.Runtime.JNIEnv: the JNI calls that the wearable binding
 // makes, answered by a plain in-process Java side (JavaSide.cs). Classes, method and field ids are
 // kept by name and signature; objects made here get a handle; Call*Method is dispatched by method
 // name to what the stand-in knows of that Java class.

@@ -1,5 +1,5 @@
 // Stand-in for the java.lang and java.util.concurrent types of Mono.Android that the wearable
-// binding (001) names: String (a Java string made through JNIEnv), ICharSequence, Integer,
+// binding names: String (a Java string made through JNIEnv), ICharSequence, Integer,
 // ClassLoader, IRunnable and TimeUnit.
 using System;
 using Android.Runtime;

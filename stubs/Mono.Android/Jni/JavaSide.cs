@@ -1,4 +1,4 @@
-// Stand-in for the Java side that 001 (the wearable binding) calls through JNIEnv. Of the wearable
+// Stand-in for the Java side that the wearable binding calls through JNIEnv. Of the wearable
 // library it knows only WatchViewStub: after setOnLayoutInflatedListener a layout pass, posted to
 // the UI thread, inflates the stub's rectLayout into the stub and calls the listener back through
 // the [Register] connector of its interface method, so the binding's own n_* callback code runs.

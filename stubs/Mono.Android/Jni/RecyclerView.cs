@@ -1,4 +1,4 @@
-// Stand-in for the support libraries that the wearable binding (001) builds on: the v7
+// Stand-in for the support libraries that the wearable binding builds on: the v7
 // RecyclerView (base of WearableListView) and the wearable compat WearableActivityController.
 using System;
 using Android.Runtime;

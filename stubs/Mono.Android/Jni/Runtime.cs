@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's JNI plumbing types that the wearable binding (001) uses beside
+// Stand-in for Mono.Android's JNI plumbing types that the wearable binding uses beside
 // JNIEnv: JValue, JNINativeWrapper, CharSequence, and Java.Interop's EventHelper and
 // JniObjectReference.
 using System;

@@ -1,5 +1,5 @@
-// Stand-in for Android's android.widget.ScrollView: only the base that 001's ObservableScrollView
-// binding derives from (the wrapping constructor).
+// Stand-in for Android's android.widget.ScrollView: only the base that the wearable binding's
+// ObservableScrollView binding derives from (the wrapping constructor).
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,5 @@
 // Stand-in additions to the View and ViewGroup stand-ins: the members and nested types of
-// Mono.Android's View and ViewGroup that the wearable binding (001) calls, implements or extends.
+// Mono.Android's View and ViewGroup that the wearable binding calls, implements or extends.
 using System;
 using Android.OS;
 using Android.Runtime;
