@@ -143,16 +143,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets
 
 		public override int GetHashCode()
 		{
-			// Adding 0.0 turns -0.0 into 0.0, which == treats as equal.
-			unchecked
-			{
-				int hash = 17;
-				hash = hash * 31 + (Value1 + 0.0).GetHashCode();
-				hash = hash * 31 + (Value2 + 0.0).GetHashCode();
-				hash = hash * 31 + (Value3 + 0.0).GetHashCode();
-				hash = hash * 31 + (Value4 + 0.0).GetHashCode();
-				return hash;
-			}
+			return unchecked((((((Value1.GetHashCode() * 397) ^ Value2.GetHashCode()) * 397) ^ Value3.GetHashCode()) * 397) ^ Value4.GetHashCode());
 		}
 	}
 }

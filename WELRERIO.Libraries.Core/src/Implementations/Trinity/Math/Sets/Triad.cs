@@ -129,14 +129,7 @@ namespace WELRERIO.Libraries.Core.Implementations.Trinity.Math.Sets
 
 		public override int GetHashCode()
 		{
-			unchecked
-			{
-				int hash = 17;
-				hash = hash * 31 + (Value1 + 0.0).GetHashCode();
-				hash = hash * 31 + (Value2 + 0.0).GetHashCode();
-				hash = hash * 31 + (Value3 + 0.0).GetHashCode();
-				return hash;
-			}
+			return unchecked((((Value1.GetHashCode() * 397) ^ Value2.GetHashCode()) * 397) ^ Value3.GetHashCode());
 		}
 	}
 }
